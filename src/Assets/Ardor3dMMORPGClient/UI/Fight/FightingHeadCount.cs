@@ -1,0 +1,35 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class FightingHeadCount : MonoBehaviour {
+	public Text m_labCount;
+	public float m_IntervalSec;
+	private float m_Delta;
+	// Use this for initialization
+	void Start () {
+	
+	}
+
+	void Refresh()
+	{
+		if (m_labCount != null) {
+			string text = Core.getLanguageText("TextFightingHeadCount");
+			m_labCount.text = string.Format(text, JalvoLia.JalvoLiaCore.getCore().getFightMatch().getFightingPlayerCount().ToString());
+		}
+	}
+
+	void OnEnable()
+	{
+		m_Delta = m_IntervalSec;
+		Refresh();
+	}
+	// Update is called once per frame
+	void Update () {
+		m_Delta -= Time.deltaTime;
+		if (m_Delta < 0f)
+		{
+			Refresh();
+			m_Delta = m_IntervalSec;
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class UIBagView : UIBaseView 
+{
+	public UIBagView()
+	{
+	}
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+using JalvoLia;
+
+public class UICustomPanel : UIBaseView
+{
+}

@@ -1,0 +1,29 @@
+using DG.Tweening;
+using UnityEngine;
+
+[AddComponentMenu("Tweened/UIScaleTweened", 10)]
+public class UIScaleTweened : UIRectTransformTweened
+{
+    [SerializeField]
+    private Vector2 _inStartScale = new Vector2(0.75f, 0.75f);
+    [SerializeField]
+    private Vector2 _inEndScale = Vector2.one;
+
+    [SerializeField]
+    private Vector2 _outStartScale = Vector2.one;
+    [SerializeField]
+    private Vector2 _outEndScale = new Vector2(0.75f,0.75f);
+
+    protected override Tweener DoStart(bool initData, bool forward, float duration)
+    {
+        Vector2 startScale  = forward ? _inStartScale   : _outStartScale;
+        Vector2 endScale    = forward ? _inEndScale     : _outEndScale;
+
+        if (initData)
+        {
+            _rectTransform.localScale = startScale; 
+        }
+
+        return _rectTransform.DOScale(endScale, duration);
+    }
+}

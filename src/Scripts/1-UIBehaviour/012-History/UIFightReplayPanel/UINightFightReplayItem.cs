@@ -1,0 +1,7 @@
+using UnityEngine;
+using JalvoLia;
+
+public class UINightFightReplayItem : UIBaseFightReplayItem
+{
+
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public interface IRaycastHintRaycast<out T>
+{
+    T Refresh();
+}

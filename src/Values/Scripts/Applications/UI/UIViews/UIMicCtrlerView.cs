@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class UIMicCtrlerView : UIBaseView
+{
+    public UIMicCtrlerView()
+    {
+
+    }
+}

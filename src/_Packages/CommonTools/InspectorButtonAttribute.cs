@@ -1,0 +1,8 @@
+using System;
+
+public class InspectorButtonAttribute : Attribute
+{
+	public InspectorButtonAttribute()
+	{
+	}
+}

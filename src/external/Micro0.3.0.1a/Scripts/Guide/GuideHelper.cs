@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class GuideHelper : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+
+}
