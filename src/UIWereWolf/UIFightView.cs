@@ -532,7 +532,7 @@ public class UIFightView : UIBaseView
         if (!player.IsNull)
         {
             // 在中立且已经有裁判了时，打开等待开始界面
-            if (player.getProfession() == EProfession.pfNull)
+            if (player.getProfession() == EProfession.pfUnknow)
             {
                 UIViewManager.ShowView("PFBWaitingReadyView");
             }

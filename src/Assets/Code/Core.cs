@@ -25,7 +25,7 @@ public class Core : MonoBehaviour
 
 	private static AssetBundle m_ConfigBundle = null;
 	private static ConfigDataLoader m_ConfigDataLoader = null;
-	private static JalvoLia.ICore m_Core = null;
+	private static JalvoLia.ICore m_Core;
 	private static Language m_Language = new Language();
 	private static PlayerBaseInfoListener m_PlayerBaseInfoListener = null;
 	private static ResourceManager m_ResourceManager = null;

@@ -622,4 +622,41 @@ namespace JalvoLia
         ptOvertimeCard,
         ptTicketCard,
     }
+
+    public enum RefereeState
+    {
+    }
+
+    public enum RoomMemberState
+    {
+        rmsNone,
+        rmsEmpty,
+        rmsNotReady,
+        rmsReady,
+    }
+
+    public enum RoomType
+    {
+        rtGroup,
+        rtCustomGroup,
+    }
+
+    public enum SceneType
+    {
+    }
+
+    public enum ServerZoneState
+    {
+        szsMaintainace,
+        szsUnhindered,
+        szsBusy,
+    }
+
+    public enum ePriorityType
+    {
+    }
+
+    public enum eReliableType
+    {
+    }
 }

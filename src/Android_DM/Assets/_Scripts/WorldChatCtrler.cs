@@ -102,7 +102,7 @@ public class WorldChatCtrler : IChatChannelListener
 
         if (Global.ExistErrorCharacter(msg) == false)
         {
-            JalvoLiaCore.createChatMsg().setChatDecorateType(CurrentChatDecorateType);
+            ChatSendOption sendOption = (isWorld ? _worldChatChannel : _lobbyChatChannel).getSendOption(); sendOption.ChatDecorateId = CurrentChatDecorateType;
             int aFlag;
             if (isWorld)
             {

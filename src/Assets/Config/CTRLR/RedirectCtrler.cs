@@ -41,7 +41,7 @@ public class RedirectCtrler
 		{
 			return null;
 		}
-		JalvoLia.IIntKeyValueContainer ZoneList = ServerList.getStrContainer(0).getIntContainer("ZoneList");
+		JalvoLia.IIntKeyValueContainer ZoneList = ServerList.getStrContainer(JalvoLiaCore.getCore().getRedirect().getRecommendServerCategory()).getIntContainer("ZoneList");
 		List<ServerData> retlist = new List<ServerData>();
         for (int i = 0; i < ZoneList.getCount(); i++)
         {

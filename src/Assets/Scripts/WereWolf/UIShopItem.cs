@@ -58,7 +58,7 @@ public class UIShopItem : UIBasePoolItem
         m_labName.text = Goods.getDefine().getDisplayName();
         m_DefineName = Goods.getDefine().getName();
 
-        if (Goods.getType() == GoodsType.gtCharge)
+        if (Goods.getType() == GoodsType.gtGoldCard)
         {
             _isRMB = true;
             m_btnGold.SetActive(false);

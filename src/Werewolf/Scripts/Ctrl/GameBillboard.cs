@@ -30,7 +30,7 @@ public static class GameBillboard
 
         WWWUtilitys.Load(url, www =>
         {
-            if (www.isDone)
+            if (www.isDone && !string.IsNullOrEmpty(www.text))
             {
                 int gameVersion = PlayerPrefs.GetInt(KEY_GAME_VERSION);
                 string content = www.text;

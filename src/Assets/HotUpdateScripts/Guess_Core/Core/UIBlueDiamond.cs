@@ -204,7 +204,7 @@ public class UIBlueDiamond : UIBaseView
                             _txt.text = "已领取";
                             return;
                         }
-                        else if (_ms == MissionState.misUndone)
+                        else if (_ms == MissionState.misUnfinished)
                         {
                             m_btnTakeLv10.interactable = false;
                             _txt.text = "等级未达到";
@@ -250,7 +250,7 @@ public class UIBlueDiamond : UIBaseView
                             _txt.text = "已领取";
                             return;
                         }
-                        else if (_ms == MissionState.misUndone)
+                        else if (_ms == MissionState.misUnfinished)
                         {
                             m_btnTakeLv30.interactable = false;
                             _txt.text = "等级未达到";

@@ -180,6 +180,7 @@ namespace JalvoLia.Chat
 
         public void setIsNotice(bool IsNotice)
         {
+            _isNotice = IsNotice;
         }
 
         public void setRoomId(int RoomId)

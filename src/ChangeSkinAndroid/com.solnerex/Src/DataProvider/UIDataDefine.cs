@@ -90,6 +90,8 @@ public enum PlatformType
     Dscun = 1040,
     QQGameHall = 1050,
     M4399 = 1060,
+    Local,
+    Android,
 }
 
 public enum UIFormShowMode

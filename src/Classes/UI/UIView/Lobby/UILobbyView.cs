@@ -59,7 +59,7 @@ public class UILobbyView : UIBaseView
     /// <param name="UserId"></param>
     public void OnInvitedBy(JalvoLia.IRoomManager pManager, int UserId)
     {
-        if (MatchingCtrler.GetInstance().m_isMatching || FightCtrler.GetInstance().IsFighting() || GameModeCtrler.GetInstance().GetCurGameMode() == GameModeCtrler.JalvoLiaMode.gmNull)
+        if (MatchingCtrler.GetInstance().m_isMatching || FightCtrler.GetInstance().IsFighting() || GameModeCtrler.GetInstance().GetCurGameMode() == GameModeCtrler.JalvoLiaMode.gmUnknow)
             return;
         UIViewManager.ShowView("PFBInviteBy", null, null, false);
     }
@@ -107,7 +107,7 @@ public class UILobbyView : UIBaseView
     /// </summary>
     protected override void DoOpenStart()
     {
-        ChatManager.CurrentChanneType = ChatManager.ChatType.World;
+        ChatManager.CurrentChanneType = (ChatChanneType)ChatManager.ChatType.World;
         m_LobbyPanelCtrler.SetAllActive(false);
         m_LobbyPanelCtrler.ShowQuickMatchPanel();
         m_LobbyPanelCtrler.ShowSelectAreaPanel();

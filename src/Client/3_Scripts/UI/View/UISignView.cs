@@ -71,8 +71,8 @@ public class UISignView : UIBaseView
 			this.m_MissionEntityVector = new MissionEntityVector (this);
 		}
 
-        IMissionManager pMissionManager = JalvoLiaCore.getMissionBagCtrler().getBase();
-        MutableStrKeyValueContainer pGroup = pMissionManager.getBase().getContainer();
+        CCtrlerStringIdKeyBag pMissionManager = JalvoLiaCore.getMissionBagCtrler().getBase();
+        IEntityContainer pGroup = pMissionManager.getBase().getContainer();
         pGroup.iterator(this.m_MissionEntityVector);
         
         bool bAllHide = true;

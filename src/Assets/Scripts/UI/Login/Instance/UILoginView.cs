@@ -40,7 +40,8 @@ public class UILoginView : UICustomView
         OpenLogin();
         CloseRegist();
 
-        m_labServerName.text = RedirectCtrler.GetInstance().GetRecommendServer().Name;
+        RedirectCtrler.GetInstance().GetRecommendServer();
+        m_labServerName.text = RedirectCtrler.GetInstance().CurrentServer.Name;
 
         IPlatform ip = PlatformManager.GetPlatform();
         if (ip.canLogin())
@@ -74,7 +75,7 @@ public class UILoginView : UICustomView
     public void OnClickRegistAccountBtn()
     {
         Waiting.Show();
-        LoginCtrler.GetInstance().RegistAccount(m_edtRegistAccount.text, m_edtRegistPassword.text, m_labServerName.text);
+        LoginCtrler.GetInstance().RegistAccount(m_edtRegistAccount.text, m_edtRegistPassword.text, RedirectCtrler.GetInstance().CurrentServer.Name);
     }
 
     public void OnClickCancelRegist()
@@ -86,7 +87,7 @@ public class UILoginView : UICustomView
     public void OnClickLogin()
     {
         Waiting.Show();
-        LoginCtrler.GetInstance().Login(m_edtLoginAccount.text, m_edtLoginPassword.text, m_Validate, m_labServerName.text);
+        LoginCtrler.GetInstance().Login(m_edtLoginAccount.text, m_edtLoginPassword.text, m_Validate, RedirectCtrler.GetInstance().CurrentServer.Name);
     }
 
     // Use this for initialization

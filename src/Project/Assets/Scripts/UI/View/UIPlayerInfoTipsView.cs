@@ -62,7 +62,7 @@ public class UIPlayerInfoTipsView : UIBaseView {
         this._isAdVip = bAdVip;
         this._isVip = bVip;
 
-        JalvoLia.JalvoLiaUtility.For(_giftButtons,(int i,UIGiftButton item)=>{
+        JalvoLiaUtility.For(_giftButtons,(int i,UIGiftButton item)=>{
             item.UserID = userId;
             item.Init();
             return true;

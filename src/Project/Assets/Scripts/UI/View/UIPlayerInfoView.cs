@@ -83,7 +83,7 @@ public class UIPlayerInfoView : UIBaseView
 
     public void OnClickSendChatMsg()
     {
-        ChatManager.CurrentChanneType = (int)JalvoLia.ChanneType.WORLD_CHANNEL;
+        ChatManager.CurrentChanneType = (ChatChanneType)JalvoLia.ChanneType.WORLD_CHANNEL;
         int channeId = ChatManager.GetChanneIdAtUserId(PlayerCtrler.CurrentUserId);
         ChatManager.CurrentChanneId = channeId == -1 ? ChatManager.AddChanneIdAtUserId(PlayerCtrler.CurrentUserId, PlayerCtrler.CurrentData.NickName) : channeId;
         UIViewManager.ShowView("PFBChatView");
@@ -195,14 +195,14 @@ public class UIPlayerInfoView : UIBaseView
         }
         else
         {
-            int charmTextIndex = (int)CharmGiftType.FLOWER;
-            EggUI.text = GetLabelText(CHARM_GIFT_TEXTS[(int)CharmGiftType.FLOWER], 0);
+            int charmTextIndex = (int)CharmGiftType.cgtFlower;
+            EggUI.text = GetLabelText(CHARM_GIFT_TEXTS[(int)CharmGiftType.cgtFlower], 0);
             string iconName;
             if (ConfigDataUtility.GetString(string.Format("@CharmGift.IntCfg/#{0}/{1}", charmTextIndex, "Icon"), out iconName))
             {
                 this.EggImageUI.sprite = GoodsIconLib.GetInstance().getGoodsIcon(iconName);
             }
-            charmTextIndex = (int)CharmGiftType.EGG;
+            charmTextIndex = (int)CharmGiftType.cgtEgg;
             FlowerUI.text = GetLabelText(CHARM_GIFT_TEXTS[charmTextIndex], 0);
             if (ConfigDataUtility.GetString(string.Format("@CharmGift.IntCfg/#{0}/{1}", charmTextIndex, "Icon"), out iconName))
             {

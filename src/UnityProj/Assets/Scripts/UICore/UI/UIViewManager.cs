@@ -215,7 +215,7 @@ public class UIViewManager : JalvoLiaBehaviour
                     hid = true;
                     break;
                 }
-                else if (item.Value.TypeUI.UIForm_RelatingLayer != UIRelatingLayer.Default &&
+                else if (item.Value.TypeUI.UIForm_RelatingLayer != UIRelatingLayer.None &&
                     item.Value.TypeUI.UIForm_RelatingLayer == Layer)
                 {
                     hid = true;
@@ -298,6 +298,11 @@ public class UIViewManager : JalvoLiaBehaviour
                 break;
         }
         return baseUIFormLogic;
+    }
+
+    public static UIBaseView ShowView(string uiFormName, bool showSafeAreaBand)
+    {
+        return ShowView(uiFormName);
     }
 
     void DestroyBuffer(Dictionary<string, UIBaseView> buffer)
@@ -397,7 +402,7 @@ public class UIViewManager : JalvoLiaBehaviour
         while (it.MoveNext())
         {
             var item = it.Current;            
-            if (item.Key != curViewName && item.Value.TypeUI.UIForm_RelatingLayer != UIRelatingLayer.Default && item.Value.TypeUI.UIForm_RelatingLayer == Layer && item.Value.TypeUI.UIForms_ShowMode == UIFormShowMode.HideRelatingLayer)
+            if (item.Key != curViewName && item.Value.TypeUI.UIForm_RelatingLayer != UIRelatingLayer.None && item.Value.TypeUI.UIForm_RelatingLayer == Layer && item.Value.TypeUI.UIForms_ShowMode == UIFormShowMode.HideRelatingLayer)
             {
                 listHid.Add(item.Key);
             }

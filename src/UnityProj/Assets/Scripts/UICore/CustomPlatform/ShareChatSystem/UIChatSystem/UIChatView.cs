@@ -52,7 +52,7 @@ public class UIChatView : UIBaseView
 
     protected override void DoOpenStart()
     {
-        base.DoOpenComplete();
+        base.DoOpenStart();
 
         _channeId = ChatManager.CurrentChanneId;
 

@@ -1,0 +1,122 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// 带列表池的界面
+/// 列表元素从模板m_ItemTemplate复制到m_Content下，还回的元素隐藏后留待再用
+/// </summary>
+public class UIBasePoolView<T> : UIBaseView where T : Component
+{
+    /// <summary>
+    /// 列表元素模板
+    /// </summary>
+    [SerializeField]
+    protected T m_ItemTemplate;
+
+    /// <summary>
+    /// 列表元素的父节点，为空时使用模板的父节点
+    /// </summary>
+    [SerializeField]
+    protected Transform m_Content;
+
+    /// <summary>
+    /// 空闲的元素
+    /// </summary>
+    private Stack<T> m_Pool = new Stack<T>();
+
+    /// <summary>
+    /// 正在显示的元素
+    /// </summary>
+    private List<T> m_DisplayItems = new List<T>();
+
+    public List<T> DisplayItems
+    {
+        get { return m_DisplayItems; }
+    }
+
+    protected override void Awake()
+    {
+        base.Awake();
+
+        // 模板本身不显示
+        if (m_ItemTemplate != null)
+        {
+            m_ItemTemplate.gameObject.SetActive(false);
+        }
+    }
+
+    /// <summary>
+    /// 取出一个元素
+    /// </summary>
+    protected T GetPoolObj()
+    {
+        T item;
+        if (m_Pool.Count > 0)
+        {
+            item = m_Pool.Pop();
+        }
+        else
+        {
+            if (m_ItemTemplate == null)
+            {
+                Debug.LogError(GetType().Name + " m_ItemTemplate is null");
+                return null;
+            }
+
+            Transform parent = m_Content != null ? m_Content : m_ItemTemplate.transform.parent;
+            item = Instantiate<T>(m_ItemTemplate, parent);
+
+            IPoolItem poolItem = item as IPoolItem;
+            if (poolItem != null)
+            {
+                poolItem.OnInit();
+            }
+        }
+
+        item.gameObject.SetActive(true);
+        item.transform.SetAsLastSibling();
+        m_DisplayItems.Add(item);
+
+        IPoolItem getItem = item as IPoolItem;
+        if (getItem != null)
+        {
+            getItem.OnGet();
+        }
+
+        return item;
+    }
+
+    /// <summary>
+    /// 还回一个元素
+    /// </summary>
+    protected void ReturnPoolObj(T item)
+    {
+        if (item == null || m_Pool.Contains(item))
+        {
+            return;
+        }
+
+        m_DisplayItems.Remove(item);
+
+        IPoolItem poolItem = item as IPoolItem;
+        if (poolItem != null)
+        {
+            poolItem.OoReturn();
+        }
+
+        item.gameObject.SetActive(false);
+        m_Pool.Push(item);
+    }
+
+    /// <summary>
+    /// 还回所有正在显示的元素
+    /// </summary>
+    public void CleanPool()
+    {
+        for (int i = m_DisplayItems.Count - 1; i >= 0; i--)
+        {
+            ReturnPoolObj(m_DisplayItems[i]);
+        }
+        m_DisplayItems.Clear();
+    }
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// 计时器
+/// </summary>
+public class Calculagraph
+{
+}

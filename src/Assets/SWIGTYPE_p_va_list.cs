@@ -1,0 +1,26 @@
+namespace JalvoLia {
+
+using System;
+using System.Runtime.InteropServices;
+
+public struct SWIGTYPE_p_va_list {
+  internal SWIGTYPE_p_va_list(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(null, cPtr);
+  }
+
+  public bool IsNull { get { return (swigCPtr.Handle == IntPtr.Zero); } }
+
+  public void SetNull() {
+    if (!IsNull) {
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  public HandleRef swigCPtr;
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_va_list obj) {
+    return obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,38 @@
+namespace JalvoLia {
+
+using System;
+using System.Runtime.InteropServices;
+
+public struct IFightGroupRoomTeamInfo {
+  public HandleRef swigCPtr;
+  private bool swigCMemOwn;
+
+  internal IFightGroupRoomTeamInfo(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(null, cPtr);
+  }
+
+  public bool IsNull {
+    get {
+      return swigCPtr.Handle == IntPtr.Zero;
+    }
+  }
+
+  public void SetNull() {
+    if (!IsNull) {
+      if (swigCMemOwn) {
+        JalvoLiaCorePINVOKE.CSharp_delete_IFightGroupRoomTeamInfo(swigCPtr);
+        swigCMemOwn = false;
+      }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  public void FreeCGH() {}
+
+  internal static HandleRef getCPtr(IFightGroupRoomTeamInfo obj) {
+    return obj.swigCPtr;
+  }
+}
+
+}

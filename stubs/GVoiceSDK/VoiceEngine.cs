@@ -1,0 +1,99 @@
+// Stand-in for the voice service SDK (real-time voice rooms): there is no audio device and no voice server here.
+using System;
+
+namespace GVoiceSDK
+{
+    /// <summary>
+    /// The voice engine: joins and quits rooms, switches the mic and the speaker.
+    /// A join is reported on the next Poll(). With no server, this engine is the only member of
+    /// every room it joins (member id 1), no other member ever speaks, and the mic level is 0.
+    /// </summary>
+    public class VoiceEngine
+    {
+        public const int Success = 0;
+        public const int MemberId = 1;
+
+        private string m_OpenId = string.Empty;
+        private string m_Room = string.Empty;
+        private string m_JoiningRoom = string.Empty;
+        private bool m_MicOpen;
+        private bool m_SpeakerOpen;
+
+        /// <summary>Raised by Poll() when a join completes: (room name, member id).</summary>
+        public event Action<string, int> OnJoinRoomComplete;
+
+        /// <summary>Raised by Poll() when a member starts or stops talking: (member id, state). No server here, so never.</summary>
+        public event Action<int, int> OnMemberVoice { add { } remove { } }
+
+        public int Init(string openId)
+        {
+            m_OpenId = openId;
+            return Success;
+        }
+
+        public int JoinRoom(string roomName)
+        {
+            m_JoiningRoom = roomName;
+            return Success;
+        }
+
+        public int QuitRoom(string roomName)
+        {
+            if (m_JoiningRoom == roomName)
+            {
+                m_JoiningRoom = string.Empty;
+            }
+            if (m_Room == roomName)
+            {
+                m_Room = string.Empty;
+                m_MicOpen = false;
+                m_SpeakerOpen = false;
+            }
+            return Success;
+        }
+
+        public int OpenMic()
+        {
+            m_MicOpen = true;
+            return Success;
+        }
+
+        public int CloseMic()
+        {
+            m_MicOpen = false;
+            return Success;
+        }
+
+        public int OpenSpeaker()
+        {
+            m_SpeakerOpen = true;
+            return Success;
+        }
+
+        public int CloseSpeaker()
+        {
+            m_SpeakerOpen = false;
+            return Success;
+        }
+
+        /// <summary>No device: nothing is heard.</summary>
+        public int GetMicLevel()
+        {
+            return 0;
+        }
+
+        public void Poll()
+        {
+            if (m_JoiningRoom.Length == 0)
+            {
+                return;
+            }
+            m_Room = m_JoiningRoom;
+            m_JoiningRoom = string.Empty;
+            if (OnJoinRoomComplete != null)
+            {
+                OnJoinRoomComplete(m_Room, MemberId);
+            }
+        }
+    }
+}
