@@ -32,10 +32,15 @@ public static class Commands
             case "frames":
                 Engine.Frames(int.Parse(a[0]));
                 return "";
+            case "press":   // press KEY: a key of the keyboard (KeyCode), e.g. Escape
+                Engine.PressKey((KeyCode)Enum.Parse(typeof(KeyCode), a[0]));
+                Engine.Frames(2);
+                return "";
             case "show":
                 return Show();
             case "set":
-                NativeCore.Set(a[0], a[1], string.Join(" ", rest.Split(' ', 3).Skip(2)));
+                string value = string.Join(" ", rest.Split(' ', 3).Skip(2));   // @PATH: the object at PATH (@0: none)
+                NativeCore.Set(a[0], a[1], value.StartsWith("@") ? (object)(long.TryParse(value.Substring(1), out long h) ? new IntPtr(h) : NativeCore.Find(value.Substring(1))) : value);
                 return "";
             case "add":
                 NativeCore.Add(a[0], a.Length > 1 ? NativeCore.Find(a[1]) : IntPtr.Zero);

@@ -55,7 +55,14 @@ public static class FirstScene
         Scene<Cursor>("Cursor");
         Scene<WerewolfMusic>("WerewolfMusic");
         Scene<UISound>("UISound");
-        Scene<RefereeSound>("RefereeSound");
+        RefereeSound refereeSound = Scene<RefereeSound>("RefereeSound");   // 12个座位号的报号语音(空白占位)
+        refereeSound.m_MaleNumber = new AudioClip[12];
+        refereeSound.m_femaleNumber = new AudioClip[12];
+        for (int i = 0; i < 12; i++)
+        {
+            refereeSound.m_MaleNumber[i] = new AudioClip { name = "MaleNumber" + (i + 1) };
+            refereeSound.m_femaleNumber[i] = new AudioClip { name = "FemaleNumber" + (i + 1) };
+        }
         Scene<NPCTalk>("NPCTalk");
         Scene<HeadIconSpriteContainer>("HeadIconSpriteContainer");
         Scene<OperationRecord>("OperationRecord");
@@ -65,13 +72,100 @@ public static class FirstScene
         Scene<EffectSound>("EffectSound");
         Scene<PanelRelationManager>("PanelRelationManager");
         Scene<KeyEvent>("KeyEvent");
-        Scene<GoodsIconLib>("GoodsIconLib");
-        Scene<ProfessionIconLib>("ProfessionIconLib");
-        Scene<NumberIconLib>("NumberIconLib");
-        Scene<UIRolerDisplayManager>("RoleDisplayManager");
+        Scene<GoodsIconLib>("GoodsIconLib").m_GoodsIcons = new Sprite[] { new Sprite { name = "GoodsIcon" } };   // 道具图标(空白占位)
+        ProfessionIconLib professionIcons = Scene<ProfessionIconLib>("ProfessionIconLib");   // 职业图标(空白占位)
+        professionIcons.m_SmallProfessionIcons = new Sprite[] { new Sprite { name = "SmallProfession" } };
+        professionIcons.m_BigProfessionIcons = new Sprite[] { new Sprite { name = "BigProfession" } };
+        Scene<NumberIconLib>("NumberIconLib").m_NumberIcons = new Sprite[] { new Sprite { name = "NumberIcon" } };   // 数字图标(空白占位)
+        UIRolerDisplayManager roles = Scene<UIRolerDisplayManager>("RoleDisplayManager");
+        RoleAsset role = new RoleAsset();   // 默认角色(空白占位)
+        SetField(role, "_prefab", Resources.Load<GameObject>("Role/UIBaseRole").GetComponent<UIBaseRole>());
+        SetField(role, "_icon", new Sprite { name = "Tiger" });
+        SetField(role, "_defineName", "Tiger");
+        SetField(role, "_displayName", "Tiger");
+        SetField(roles, "_roleAssets", new System.Collections.Generic.List<RoleAsset> { role });
+        SetField(roles, "_defaultRoleAsset", role);
         Scene<UIMaskView>("UIMaskView", top);
         Scene<UIRedirectView>("UIRedirectView", top);
         Scene<UIDialogView>("PFBDialogView", top);
+        Scene<UnityEngine.EventSystems.EventSystem>("EventSystem");   // 输入焦点(聊天输入框)
+        // 登录界面的预设：服务器列表面板(关闭着)，点击列表项时选中该服务器，登录界面的服务器名随之改变
+        foreach (string orientation in new[] { "Vertical", "Horizontal" })
+        {
+            UILoginView login = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UILoginView").GetComponent<UILoginView>();
+            UIServerList servers = Engine.Add<UIServerList>(Child(login.gameObject, "ServerList").gameObject);
+            servers.gameObject.SetActive(false);
+            SetField(servers, "ServerNameUI", login.transform.Find("m_labServerName").GetComponent<Text>());
+            UIServerItem item = servers.GetComponentInChildren<UIServerItem>(true);
+            ((UIServerItem.OnSelectServer)typeof(UIServerItem).GetField("_onSelectServer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(item)).AddListener(servers.OnSelectServer);
+        }
+        // 对局头像界面的预设：12个座位的头像
+        foreach (string orientation in new[] { "Vertical", "Horizontal" })
+        {
+            UIFightHeadIconView headIconView = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIFightHeadIconView").GetComponent<UIFightHeadIconView>();
+            headIconView.m_HeadIcons = new UIFightPlayerHeadIcon[12];
+            for (int i = 0; i < headIconView.m_HeadIcons.Length; i++)
+            {
+                headIconView.m_HeadIcons[i] = Engine.Add<UIFightPlayerHeadIcon>(Child(headIconView.gameObject, "HeadIcon" + (i + 1)).gameObject);
+                headIconView.m_HeadIcons[i].m_imgBitePos.transform.SetParent(Child(headIconView.m_HeadIcons[i].gameObject, "BitePos"), false);   // 刀人目标号码在自己的底板下
+            }
+            Items<UIHeadIcon>(Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UISunRiseView").GetComponent<UISunRiseView>(), "m_HeadIcons", "Dead", 2);   // 天亮：夜里死亡的2个头像
+        }
+        // 房间(12个座位)、房间列表与匹配准备(12个头像)界面的预设
+        foreach (string orientation in new[] { "Vertical", "Horizontal" })
+        {
+            Items<UIRoomMember>(Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIRoomView").GetComponent<UIRoomView>(), "m_RoomMembers", "Member", 12);
+            Items<UIRoomListItem>(Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIFindRoomView").GetComponent<UIFindRoomView>(), "m_RooItems", "Room", 6);
+            Items<UIMatchingPlayerHeadIcon>(Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIMatchReadyView").GetComponent<UIMatchReadyView>(), "m_Members", "Member", 12);
+        }
+        // 背包(8格道具，宠物页4格)、签到(7天)界面的预设；大厅界面上的解封提示
+        foreach (string orientation in new[] { "Vertical", "Horizontal" })
+        {
+            UIMaterialBagPanle bag = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIMaterialBagPanle").GetComponent<UIMaterialBagPanle>();
+            Items<UIMaterialItem>(bag, "_items", "Item", 8);
+            GameObject heroPage = Child(bag.gameObject, "HeroBag").gameObject;
+            heroPage.SetActive(false);
+            UIHeroBagPanle heroBag = Engine.Add<UIHeroBagPanle>(heroPage);
+            var pets = new System.Collections.Generic.List<UIHeroItem>();
+            for (int i = 0; i < 4; i++) pets.Add(Engine.Add<UIHeroItem>(Child(heroPage, "Pet" + (i + 1)).gameObject));
+            SetField(heroBag, "_petItems", pets);
+            UISignView sign = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UISignView").GetComponent<UISignView>();
+            Items<UISignItem>(sign, "m_SignItems", "Day", 7);
+            foreach (UISignItem day in sign.m_SignItems) day.m_sprTooks = new Sprite[] { new Sprite { name = "Unfinished" }, new Sprite { name = "Finished" }, new Sprite { name = "Took" } };
+            Engine.Add<UIRelievePanel>(Child(Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UILobbyView"), "RelievePanel").gameObject);
+        }
+        // 对局结果(两个阵营各8个头像)与复盘(12个头像；首夜4行、竞选2行，5个白天与5个夜晚各4行)界面的预设
+        foreach (string orientation in new[] { "Vertical", "Horizontal" })
+        {
+            UIFightResultView result = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIFightResultView").GetComponent<UIFightResultView>();
+            Items<UIFightResultHeadIcon>(result, "m_TopHeadIcons", "Top", 8);
+            Items<UIFightResultHeadIcon>(result, "m_BottomHeadIcons", "Bottom", 8);
+            UIFightReplayView replay = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIFightReplayView").GetComponent<UIFightReplayView>();
+            Items<UIFightResultHeadIcon>(replay, "m_HeadIcons", "Head", 12);
+            Items<UIBaseFightReplayItem>(replay, "m_DayItems", "Day", 5);
+            Items<UIBaseFightReplayItem>(replay, "m_NightItems", "Night", 5);
+            foreach (UIBaseFightReplayItem item in replay.GetComponentsInChildren<UIBaseFightReplayItem>(true))
+            {
+                Items<Text>(item, "DataTextUIs", "Data", item == replay.m_RunFor ? 2 : 4);
+            }
+            // 大厅界面上的在线、匹配中、对局中人数(每10秒刷新)
+            GameObject lobby = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UILobbyView");
+            Engine.Add<OnlineHeadCount>(Child(lobby, "OnlineHeadCount").gameObject).m_IntervalSec = 10f;
+            Engine.Add<MatchingHeadCount>(Child(lobby, "MatchingHeadCount").gameObject).m_IntervalSec = 10f;
+            Engine.Add<FightingHeadCount>(Child(lobby, "FightingHeadCount").gameObject).m_IntervalSec = 10f;
+        }
+        // 举报(4个理由)、玩家信息弹窗(鲜花、鸡蛋两个礼物按钮)的预设；对局界面上的送礼动画层
+        foreach (string orientation in new[] { "Vertical", "Horizontal" })
+        {
+            UIReportView report = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIReportView").GetComponent<UIReportView>();
+            Items<Toggle>(report, "m_ReportTogs", "Reason", 4);
+            UIPlayerInfoTipsView tips = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIPlayerInfoTipsView").GetComponent<UIPlayerInfoTipsView>();
+            Items<UIGiftButton>(tips, "_giftButtons", "Gift", 2);
+            UIGiftButton[] gifts = tips.GetComponentsInChildren<UIGiftButton>(true);
+            SetField(gifts[0], "m_Type", CharmGiftType.cgtFlower);
+            SetField(gifts[1], "m_Type", CharmGiftType.cgtEgg);
+            Engine.Add<UICharmView>(Child(Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIFightView"), "CharmView").gameObject);
+        }
         Engine.EndScene();
         Engine.Frames(3);
     }
@@ -83,6 +177,14 @@ public static class FirstScene
         T c = go.AddComponent<T>();
         Engine.FillSerializedFields(c);
         return c;
+    }
+
+    // A prefab's item array: count children named prefix1.., each with an item built as the editor would.
+    static void Items<T>(Component view, string field, string prefix, int count) where T : Component
+    {
+        T[] items = new T[count];
+        for (int i = 0; i < count; i++) items[i] = Engine.Add<T>(Child(view.gameObject, prefix + (i + 1)).gameObject);
+        SetField(view, field, items);
     }
 
     static Transform Child(GameObject parent, string name)

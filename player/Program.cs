@@ -8,7 +8,7 @@ public static class Program
 {
     public static int Main()
     {
-        FirstScene.Build(Path.Combine(Path.GetTempPath(), "JalvoLia-player"));
+        FirstScene.Build();
         string line;
         bool any = false;
         while (!Engine.QuitRequested && (line = Console.In.ReadLine()) != null)
@@ -31,6 +31,7 @@ public static class Program
             Engine.Frames(10);
             Console.WriteLine(Commands.Show());
         }
+        if (!Engine.QuitRequested) Application.Quit();
         return 0;
     }
 }

@@ -11,11 +11,13 @@
 //        An object getter over a plain value moves it into a child's "Value" and returns the child.
 //   reg/unreg   register…Listener / add…Listener keep (drop) the listener on the object.
 //   add/create  add an item (the object passed in, a new object, or the plain value) to the object's items,
-//        keyed by the first non-object argument; remove/destroy drop it; clear empties; count counts
+//        keyed by the first non-object argument (getOrAdd finds it by that key, or an item added without one by its Name); remove/destroy drop it; clear empties; count counts
 //        (a kept "XCount" value wins); iterator calls the visitor's onAccept for each item and keyed value.
 //   addnum/decnum  addX(keys.., n) / decX add to (subtract from) the number kept under X(keys..).
 //   const  module constants: a kept value, else a child object, for an int its place in its group as declared
 //        (ErrorCode_Success 0, ErrorCode_Undefined 1, ...), or (for a string) the constant's own name.
+//   load   copy(src) / loadFromString(text) on a container (recorded): it takes the values, items and children of
+//        src, or of the object the text names (a path or a handle: the stand-in's string form of a container).
 //   call   anything else is recorded (name, args) and returns the value kept under "m(args)" or "m" if any,
 //        else an empty value (an object return gives a child made once under "m(args)").
 // Keys: "X" or "X(a1,a2)"; arguments are written invariantly, bools as true/false, objects as their handle
@@ -60,10 +62,14 @@ public static partial class NativeCore {
 
   // ---- for the player and tests ----
 
-  /// <summary>Forgets everything: a fresh store with a new module root (the core).</summary>
+  /// <summary>Forgets everything: a fresh store with a new module root (the core). Listeners with connected
+  /// delegates stay (a script's static singleton makes its listener once per process, as with the real core);
+  /// handles keep counting up, so a handle kept from before never names a new object.</summary>
   public static void Reset() {
     lock (Sync) {
-      objs = new Dictionary<IntPtr, Obj>(); timers = new List<IntPtr>(); next = 0;
+      var kept = objs == null ? new List<Obj>() : objs.Values.Where(o => o.Delegates.Count > 0).ToList();
+      objs = new Dictionary<IntPtr, Obj>(); timers = new List<IntPtr>();
+      foreach (var o in kept) objs[o.H] = o;
       root = New("ICore"); root.Held = true; root.Name = "Core";
     }
   }
@@ -194,7 +200,8 @@ public static partial class NativeCore {
       case "create": case "getoradd": case "add": {
         Record(o, member, a);
         string k = a.Where(v => v is not IntPtr).Select(Fmt).FirstOrDefault();
-        if (op == "getoradd" && Of(o, key).FirstOrDefault(i => k != null && i.Key == k) is Item found) return found.Value;
+        // getOrAdd: the item of that key (an item added without a key: the one of that Name)
+        if (op == "getoradd" && Of(o, key).FirstOrDefault(i => k != null && (i.Key ?? (i.Value is IntPtr h && O(h) is Obj io && io.Values.TryGetValue("Name", out var n) ? Fmt(n) : null)) == k) is Item found) return found.Value;
         object item = op == "add" ? a.FirstOrDefault(v => v is IntPtr) : null;
         if (item == null && (op != "add" || rt == typeof(IntPtr))) {
           var n = New(type);
@@ -217,6 +224,7 @@ public static partial class NativeCore {
           return v;
         }
         Record(o, member, a);
+        if ((member == "copy" || member == "loadFromString") && a.Length == 1 && O(member == "copy" ? a[0] : To(a[0], typeof(IntPtr))) is Obj src && src != o) Load(o, src);
         string ck = Key(member, a);
         if (TryValue(o, ck, rt, out var r) || TryValue(o, member, rt, out r)) return r;
         return rt == typeof(IntPtr) && type != "*" ? Child(o, ck, type, held: false) : null;
@@ -272,6 +280,13 @@ public static partial class NativeCore {
       if (inner == ks && (kind == "" || m == kind)) { o.Values.Remove(k); n++; }
     }
     return rt == typeof(IntPtr) ? hit.Select(i => i.Value).OfType<IntPtr>().FirstOrDefault() : rt == typeof(bool) ? n > 0 : null;
+  }
+
+  /// <summary>copy(src) / loadFromString(text): the container takes src's values, items and children (shared).</summary>
+  static void Load(Obj o, Obj src) {
+    foreach (var kv in src.Values.ToList()) SetValue(o, kv.Key, kv.Value);
+    foreach (var kv in src.Children) o.Children[kv.Key] = kv.Value;
+    foreach (var i in src.Items.ToList()) AddItem(o, i.Kind, i.Key, i.Value);
   }
 
   static void Visit(Obj o, Obj vis) {

@@ -1,5 +1,5 @@
 // The native core's plain utilities, computed by handing on to the BCL: the clock, number/string/time
-// conversions, file names, MD5, angles, vectors and versions. Keyed by member name ("Type.member",
+// conversions, file names, downloads, MD5, angles, vectors and versions. Keyed by member name ("Type.member",
 // a module function name, or "new_T"); they take the call's arguments (an instance member's object first).
 using System;
 using System.Collections.Generic;
@@ -14,6 +14,7 @@ namespace JalvoLia {
 
 public static partial class NativeCore {
   static readonly string[] Axes = { "x", "y", "z", "w" };  // (before Utils: MakeUtils reads it)
+  static readonly System.Net.Http.HttpClient Http = new System.Net.Http.HttpClient { Timeout = TimeSpan.FromSeconds(15) };
   static readonly Dictionary<string, Func<object[], object>> Utils = MakeUtils();
 
   static Dictionary<string, Func<object[], object>> MakeUtils() {
@@ -67,6 +68,23 @@ public static partial class NativeCore {
     u["createDir"] = a => { try { Directory.CreateDirectory(Str(a[0])); return true; } catch (Exception) { return false; } };
     u["allocMemory"] = a => Marshal.AllocHGlobal(Math.Max(1, (int)ToDouble(a[0])));
     u["freeMemory"] = a => { if (a[0] is IntPtr p && p != IntPtr.Zero && O(p) == null) Marshal.FreeHGlobal(p); return null; };
+
+    // the downloader: start(url, file) fetches the address (file:// read from disk, else a real GET) into the file,
+    // then reports Completed/Success and the sizes, or counts an error
+    u["IDownloader.start"] = a => {
+      if (O(a[0]) is not Obj o) return null;
+      Record(o, "start", a.Skip(1).ToArray());
+      try {
+        var uri = new Uri(Str(a[1]));
+        byte[] data = uri.IsFile ? File.ReadAllBytes(uri.LocalPath) : Http.GetByteArrayAsync(uri).GetAwaiter().GetResult();
+        File.WriteAllBytes(Str(a[2]), data);
+        o.Values["TotalSize"] = o.Values["CurrentSize"] = (double)data.Length;
+        o.Values["Success"] = true;
+      }
+      catch (Exception) { o.Values["ErrorCount"] = (int)ToDouble(Raw(o, "ErrorCount")) + 1; o.Values["Success"] = false; }
+      o.Values["Completed"] = true;
+      return null;
+    };
 
     // MD5: hex digests of a string, a file or a buffer
     u["digestMD5"] = a => Hex(MD5.HashData(Encoding.UTF8.GetBytes(Str(a[0]))));

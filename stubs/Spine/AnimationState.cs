@@ -1,43 +1,22 @@
-// Stand-in for the Spine runtime's AnimationState, TrackEntry, Animation and Event: tracks of named animations and their events, without skeleton data.
-using System.Collections.Generic;
-
+// Stand-in for the Spine runtime's AnimationState, TrackEntry and Event: the animation events, without skeleton data.
 namespace Spine
 {
-    /// <summary>An animation, known here only by its name (there is no skeleton data to time it).</summary>
-    public class Animation
+    /// <summary>An animation set on a track, known here by its name.</summary>
+    public class TrackEntry
     {
-        public Animation(string name)
+        internal readonly string Name;
+        internal readonly bool Loop;
+        internal bool Completed;
+
+        internal TrackEntry(string name, bool loop)
         {
             Name = name;
+            Loop = loop;
         }
-
-        public string Name { get; }
 
         public override string ToString()
         {
             return Name;
-        }
-    }
-
-    /// <summary>An animation set on a track.</summary>
-    public class TrackEntry
-    {
-        internal bool completed;
-
-        internal TrackEntry(int trackIndex, Animation animation, bool loop)
-        {
-            TrackIndex = trackIndex;
-            Animation = animation;
-            Loop = loop;
-        }
-
-        public int TrackIndex { get; }
-        public Animation Animation { get; }
-        public bool Loop { get; set; }
-
-        public override string ToString()
-        {
-            return Animation == null ? "<none>" : Animation.Name;
         }
     }
 
@@ -47,9 +26,8 @@ namespace Spine
     }
 
     /// <summary>
-    /// Plays animations on tracks. SetAnimation ends what the track played (End) and starts the new
-    /// entry (Start) at once. Animations take no time here, so Update completes (Complete) a
-    /// non-looping entry once; a looping one never completes.
+    /// Plays one animation at a time: a new one ends the old (End) and starts (Start) at once. Animations
+    /// take no time here, so the next update completes (Complete) a non-looping one; a looping one never completes.
     /// </summary>
     public class AnimationState
     {
@@ -63,36 +41,21 @@ namespace Spine
         public event TrackEntryEventDelegate Event;
 #pragma warning restore CS0067
 
-        readonly List<TrackEntry> tracks = new List<TrackEntry>();
+        TrackEntry current;
 
-        /// <summary>Replaces what track trackIndex plays with the named animation: End for the old entry, then Start for the new one.</summary>
-        public TrackEntry SetAnimation(int trackIndex, string animationName, bool loop)
+        internal void Play(string name, bool loop)
         {
-            while (tracks.Count <= trackIndex)
-                tracks.Add(null);
-            TrackEntry previous = tracks[trackIndex];
-            TrackEntry entry = new TrackEntry(trackIndex, new Animation(animationName), loop);
-            tracks[trackIndex] = entry;
-            if (previous != null && End != null)
-                End(previous);
-            if (Start != null)
-                Start(entry);
-            return entry;
+            TrackEntry previous = current;
+            current = new TrackEntry(name, loop);
+            if (previous != null && End != null) End(previous);
+            if (Start != null) Start(current);
         }
 
-        /// <summary>Advances the tracks: each non-looping entry not yet completed raises Complete.</summary>
-        public void Update(float delta)
+        internal void Update()
         {
-            TrackEntry[] current = tracks.ToArray();
-            for (int i = 0; i < current.Length; i++)
-            {
-                TrackEntry entry = current[i];
-                if (entry == null || entry.Loop || entry.completed || tracks[i] != entry)
-                    continue;
-                entry.completed = true;
-                if (Complete != null)
-                    Complete(entry);
-            }
+            if (current == null || current.Loop || current.Completed) return;
+            current.Completed = true;
+            if (Complete != null) Complete(current);
         }
     }
 }

@@ -4,8 +4,8 @@ using UnityEngine.UI;
 namespace Spine.Unity
 {
     /// <summary>
-    /// Keeps startingAnimation/startingLoop. Each frame (Update, while active) it sets the starting
-    /// animation on track 0 when startingAnimation or startingLoop changed since it last did (so
+    /// Keeps startingAnimation/startingLoop. Each frame (Update, while active) it plays the starting
+    /// animation when startingAnimation or startingLoop changed since it last did (so
     /// that assigning them plays the animation, as the project expects), then advances AnimationState.
     /// </summary>
     public class SkeletonGraphic : MaskableGraphic
@@ -35,9 +35,9 @@ namespace Spine.Unity
             {
                 playback.AppliedAnimation = startingAnimation;
                 playback.AppliedLoop = startingLoop;
-                playback.State.SetAnimation(0, startingAnimation, startingLoop);
+                playback.State.Play(startingAnimation, startingLoop);
             }
-            playback.State.Update(UnityEngine.Time.deltaTime);
+            playback.State.Update();
         }
     }
 }

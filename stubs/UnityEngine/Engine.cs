@@ -96,9 +96,21 @@ namespace UnityEngine
             return beside;
         }
 
-        /// <summary>Destroys every object at once (no messages) and clears all engine state.</summary>
+        /// <summary>Destroys every object at once and clears all engine state. As when Unity's player closes, each live
+        /// script of the scene hears OnDestroy first (so the static events it joined let go of it).</summary>
         public static void Reset()
         {
+            foreach (Component c in s_Components.ToArray())
+            {
+                if (!(c is MonoBehaviour) || !c.m_Awoken || c.m_Destroyed || c.m_GameObject == null || !c.m_GameObject.InScene) continue;
+                try
+                {
+                    Messages.Send(c, "OnDestroy");
+                }
+                catch (Exception)
+                {
+                }
+            }
             foreach (GameObject go in s_GameObjects)
             {
                 go.m_Destroyed = true;

@@ -36,11 +36,17 @@ namespace UnityEngine.Events
             return m_Calls.ToArray();
         }
 
-        // Instantiate's copy: the same kind of event with the same listeners.
-        internal UnityEventBase CopyWithListeners()
+        // Instantiate's copy: the same kind of event with the same listeners; a listener on an object of the copied
+        // hierarchy is pointed at that object's copy (remap), as Unity does for the calls wired in the editor.
+        internal UnityEventBase CopyWithListeners(Func<object, object> remap = null)
         {
             UnityEventBase copy = (UnityEventBase)MemberwiseClone();
-            copy.m_Calls = new List<Delegate>(m_Calls);
+            copy.m_Calls = new List<Delegate>();
+            foreach (Delegate d in m_Calls)
+            {
+                object target = remap == null || d.Target == null ? d.Target : remap(d.Target);
+                copy.m_Calls.Add(target == d.Target || d.GetInvocationList().Length != 1 ? d : Delegate.CreateDelegate(d.GetType(), target, d.Method));
+            }
             return copy;
         }
     }

@@ -10,7 +10,9 @@ namespace UnityEngine
     // Resources.Load reads Engine.ResourcesRoot:
     //  - TextAsset: the file path + .txt/.json/.bytes/.xml/.csv (or another extension);
     //  - GameObject (or a component type): when the last segment of the path names a MonoBehaviour class, a prefab of that
-    //    class built with its serialized fields filled (an asset: outside the scene, no messages);
+    //    class built with its serialized fields filled (an asset: outside the scene, no messages); a prefab not named by
+    //    its class: the file <path>.prefab holds the class name of its root;
+    //    a TextAsset field of the class is set from the file <class name>/<field name>, as the prefab's inspector would;
     //  - Sprite, Texture2D, AudioClip, Font: a blank placeholder named by the path;
     //  - anything else: null. A path loads to the same object each time (until Engine.Reset).
     public sealed class Resources
@@ -61,7 +63,7 @@ namespace UnityEngine
             }
             if (type.IsAssignableFrom(typeof(GameObject)) || typeof(Component).IsAssignableFrom(type))
             {
-                Type script = FindScriptType(name);
+                Type script = FindScriptType(name) ?? PrefabScript(path);
                 if (script != null)
                 {
                     GameObject prefab = BuildPrefab(script, name);
@@ -74,6 +76,15 @@ namespace UnityEngine
             if (type == typeof(AudioClip)) return new AudioClip { name = path };
             if (type == typeof(Font)) return new Font { name = path };
             return null;
+        }
+
+        // A prefab not named by its class: the file <path>.prefab under Resources names the class of its root.
+        static Type PrefabScript(string path)
+        {
+            string root = Engine.ResourcesRoot;
+            if (string.IsNullOrEmpty(root)) return null;
+            string file = Path.Combine(root, path.Replace('/', Path.DirectorySeparatorChar) + ".prefab");
+            return File.Exists(file) ? FindScriptType(File.ReadAllText(file).Trim()) : null;
         }
 
         static string FindTextFile(string path)
@@ -138,6 +149,12 @@ namespace UnityEngine
                 foreach (Component c in go.m_Components.ToArray())
                 {
                     if (!(c is Transform)) Serializer.Fill(c, new HashSet<Type>());
+                }
+                // The text assets set on the prefab in the inspector: the file <class name>/<field name> under Resources.
+                Component view = go.GetComponent(script);
+                foreach (FieldInfo f in Serializer.SerializedFields(script))
+                {
+                    if (f.FieldType == typeof(TextAsset) && f.GetValue(view) == null) f.SetValue(view, Load<TextAsset>(script.Name + "/" + f.Name));
                 }
                 return go;
             }

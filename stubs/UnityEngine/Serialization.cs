@@ -309,7 +309,7 @@ namespace UnityEngine
             Type vt = value.GetType();
             if (vt.IsValueType || value is string) return value;
             if (value is Delegate) return own;
-            if (value is UnityEventBase ev) return ev.CopyWithListeners();
+            if (value is UnityEventBase ev) return ev.CopyWithListeners(t => t is Object to && map.TryGetValue(to, out Object copied) ? copied : t);
             if (depth > 8) return value;
             if (value is Array array)
             {

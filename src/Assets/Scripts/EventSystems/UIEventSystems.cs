@@ -31,6 +31,7 @@ public static class UIEventSystem
     //发送魅力记录榜消息
     public static void ShowCharmHistoryView(PlayerCharmData data)
     {
+        CharmingCtrler.GetInstance().CurrentUserId = data.UserId;
         UIViewManager.ShowView("PFBCharmHistoryView", null, null, false);
         if (OnSetCharmHistoryPlayerData != null)
         {

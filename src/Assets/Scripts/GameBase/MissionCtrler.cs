@@ -145,7 +145,7 @@ public class MissionCtrler : IMissinManagerListener
 		if ( m_OnTakeAward != null )
 		{
 			m_OnTakeAward( pMissionManager, ErrorCode, MissionName );
-			
+		}
 			if (ErrorCode == JalvoLiaCore.ErrorCode_Success)
 			{
 				IStrKeyValueContainer pConfigDataContainer = JalvoLiaCore.getConfigDataManager().getConfigData("Mission.StrCfg");
@@ -161,7 +161,6 @@ public class MissionCtrler : IMissinManagerListener
 					}
 				}
 			}
-		}
 		else
 		{
 			HintUtility.ShowHintAtErrorCode(ErrorCode);

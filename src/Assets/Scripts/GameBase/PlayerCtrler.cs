@@ -100,7 +100,6 @@ public class PlayerCtrler {
 
     private static void OnQueryPlayerInfo(IPlayerManager pPlayerManager, int ErrorCode, int UserId, IStrKeyValueContainer pPlayerInfoData)
     {
-        PlayerManagerEventSystem.OnQueryPlayerInfo -= OnQueryPlayerInfo;
         Action<IPlayerData> callback;
         if (ErrorCode == JalvoLiaCore.ErrorCode_Success && _dicCallback.TryGetValue(UserId, out callback))
         {
@@ -110,6 +109,7 @@ public class PlayerCtrler {
             }
             _dicCallback.Remove(UserId);
         }
+        if (_dicCallback.Count == 0) PlayerManagerEventSystem.OnQueryPlayerInfo -= OnQueryPlayerInfo;
     }
 
     private static IPlayerData RefreshPlayerInfo(int userId, IStrKeyValueContainer property)

@@ -52,7 +52,7 @@ public class UISignItem : UIBasePoolItem
             if (!StrContainer.IsNull)
             {
 
-                m_labDay.text = string.Format(lang, StrContainer.getInt("SerialNumber")+2);
+                m_labDay.text = string.Format(lang, StrContainer.getInt("SerialNumber")+1);
                 m_labDescription.text = StrContainer.getString("AwardDisplay");
                 string GoodIon = StrContainer.getString("AwardIcon");
                 m_imgIcon.sprite = GoodsIconLib.GetInstance().getGoodsIcon(GoodIon);

@@ -65,7 +65,7 @@ public class LiveUpdate : MonoBehaviour
 
         System.Text.StringBuilder builder1 = Global.GetStringBuilder();
         builder1.Append(Application.persistentDataPath);
-        builder1.Append("\\");
+        builder1.Append("/");
         builder1.Append(CONFIG_KEY_HASH_FILE_NAME);
         m_ServerHashFileName = builder1.ToString();
 
@@ -112,7 +112,7 @@ public class LiveUpdate : MonoBehaviour
 
             System.Text.StringBuilder builder1 = Global.GetStringBuilder();
             builder1.Append(Application.persistentDataPath);
-            builder1.Append("\\");
+            builder1.Append("/");
             builder1.Append(FileName);
 
             string DesFile = builder1.ToString();

@@ -78,7 +78,7 @@ public class UIHeroBagPanle : UIBaseView
             .getContainer()
             .getEntityByDefine(needMaterialDefineName);
 
-        if (material.IsNull && Global.GetMyGold() >= needGoldPrice)
+        if (!material.IsNull || Global.GetMyGold() >= needGoldPrice)
         {
             if (!PlayerManagerCtrler.GetInstance().UnlockHero(_curSelectHero))
             {
