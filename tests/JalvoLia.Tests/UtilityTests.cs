@@ -1,8 +1,10 @@
 // The utilities and components offered to callers (jobs 62-78), and the stand-in layers' own
 // done-conditions, tested through the project's classes.
 using System;
+using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
@@ -245,6 +247,251 @@ public class UtilityTests : Play
         Engine.Frames(60);
         Assert.Equal(0.3f, maker.GetForgedCurProgress(), 3);
         Assert.False(maker.IsInvoking("UpdateForgedCurProgress"));
+    }
+
+    // 62 ListenerPool: a delayed pool grows on Update up to its count, or by 8 when found empty; a freed item is handed out again.
+    [Fact]
+    public void ListenerPool_GrowsLazilyAndHandsAFreedItemOutAgain()
+    {
+        int made = 0;
+        ListenerPool<object> pool = new ListenerPool<object>();
+        pool.Init(2, () => { made++; return new object(); }, true);
+        Assert.Equal(0, made);
+        pool.Update();
+        pool.Update();
+        Assert.Equal(2, made);
+        object a = pool.Allocate();
+        pool.Allocate();
+        pool.Free(a);
+        Assert.Same(a, pool.Allocate());
+        pool.Allocate();
+        Assert.Equal(10, made);
+    }
+
+    // 66 LogOutput/LogOutputUI: the output registered with the core's logger stores a line only in debug mode.
+    [Fact]
+    public void LogOutput_StoresTheCoreLogLinesOnlyInDebugMode()
+    {
+        LogOutput output = Field<LogOutput>(Core.m_LogOutputUI, "m_LogOutput");
+        ArrayList logs = Field<ArrayList>(Core.m_LogOutputUI, "m_Logs");
+        var registered = NativeCore.Calls("Core.Logger").Where(c => c.Name == "registerLogOutput").ToList();
+        Assert.Equal(3, registered.Count);
+        Assert.All(registered, c => Assert.Equal(ILogOutput.getCPtr(output).Handle, c.Args[1]));
+
+        int before = logs.Count;
+        output.print("登录成功", ELoggerLevel.llStandard);
+        Assert.Equal("登录成功", ((LogItem)logs[before]).LogString);
+        Core.m_bDebugMode = false;
+        try
+        {
+            output.print("不存", ELoggerLevel.llErrors);
+            Assert.Equal(before + 1, logs.Count);
+        }
+        finally
+        {
+            Core.m_bDebugMode = true;
+        }
+    }
+
+    // 68 LineTo: the line's two points follow its two ends, frame after frame.
+    [Fact]
+    public void LineTo_KeepsItsTwoPointsOnTheMovingEnds()
+    {
+        GameObject from = new GameObject("From"), to = new GameObject("To"), go = new GameObject("Line");
+        LineRenderer renderer = go.AddComponent<LineRenderer>();
+        LineTo line = go.AddComponent<LineTo>();
+        line.m_StarObject = from;
+        line.m_EndObject = to;
+        to.transform.position = new Vector3(1f, 2f, 0f);
+        Engine.Frame();
+        Assert.Equal(new[] { Vector3.zero, new Vector3(1f, 2f, 0f) }, Field<Vector3[]>(renderer, "m_Positions"));
+        from.transform.position = new Vector3(-1f, 0f, 0f);
+        to.transform.position = new Vector3(3f, 3f, 0f);
+        Engine.Frame();
+        Assert.Equal(new[] { new Vector3(-1f, 0f, 0f), new Vector3(3f, 3f, 0f) }, Field<Vector3[]>(renderer, "m_Positions"));
+    }
+
+    // 72 HeroSkinUtils: owned skins from the material bag, prices from the shop; the locked skin is an owned one marked
+    // locked, else the default.
+    [Fact]
+    public void HeroSkinUtils_TheLockedSkinIsTheOwnedOneMarkedLockedElseTheDefault()
+    {
+        string skins = "ConfigDataManager.ConfigData(HeroSkin.StrCfg).IntContainer(Tiger)";
+        NativeCore.Set(skins, "Count", 3);
+        string[][] rows = { new[] { "Tiger", "", "true" }, new[] { "Tiger_Gold", "Goods_TigerGold", "false" }, new[] { "Tiger_Red", "Goods_TigerRed", "false" } };
+        for (int i = 0; i < rows.Length; i++)
+        {
+            NativeCore.Set(skins + ".StrContainer(" + i + ")", "String(HeroDefineName)", rows[i][0]);
+            NativeCore.Set(skins + ".StrContainer(" + i + ")", "String(GoodsDefineName)", rows[i][1]);
+            NativeCore.Set(skins + ".StrContainer(" + i + ")", "Bool(IsDefault)", bool.Parse(rows[i][2]));
+        }
+        NativeCore.Set("Core.Shop.GoodsByName(Goods_TigerGold)", "GoldPrice", 300);
+        NativeCore.Set("Core.Shop.GoodsByName(Goods_TigerGold)", "MaterialDefineName", "Material_TigerGold");
+        NativeCore.Set("Core.Shop.GoodsByName(Goods_TigerRed)", "MaterialDefineName", "Material_TigerRed");
+        string bag = "Core.MaterialBagCtrler.Base.Base.Base.Container";
+        NativeCore.Set(bag, "EntityByDefine(Material_TigerGold)", NativeCore.Find("Core.Gold"));
+        NativeCore.Set("Core.Gold", "Name", "Material_TigerGold_1");
+        NativeCore.Set(bag, "EntityByDefine(Material_TigerRed)", IntPtr.Zero);
+
+        HeroSkinInfo[] infos = HeroSkinUtils.GetSkinInfos("Tiger");
+        Assert.Equal(new[] { true, true, false }, infos.Select(i => i.IsOwned));
+        Assert.Equal(300, infos[1].GoldPrice);
+        Assert.Equal("Material_TigerGold_1", infos[1].MaterialEntityName);
+        Assert.Equal("Tiger", HeroSkinUtils.GetLockedSkinDefineName("Tiger"));
+
+        NativeCore.Set("Core.MaterialBaseInfoCtrler(Gold)", "Locked", true);
+        Assert.Equal(new[] { false, true, false }, HeroSkinUtils.GetSkinInfos("Tiger").Select(i => i.IsLocked));
+        Assert.Equal("Tiger_Gold", HeroSkinUtils.GetLockedSkinDefineName("Tiger"));
+    }
+
+    // 73 ConfigDataLoader, ResourceManager, ResourcePool on this build's path (not mini mode): the loader handed to the core
+    // reads "Config/<name>" from Resources into a container for the core; the core's file loads and a path that
+    // BundleConfig maps to a bundle are read from Resources too, and the bundle names its resource file.
+    [Fact]
+    public void Loaders_HandTheCoreAConfigFromResourcesAndResolveABundledPath()
+    {
+        string resources = Path.Combine(Path.GetTempPath(), "JalvoLia-tests", Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(Path.Combine(resources, "Config"));
+        Directory.CreateDirectory(Path.Combine(resources, "Res"));
+        File.WriteAllBytes(Path.Combine(resources, "Config", "Misc.bytes"), new byte[] { 7, 8, 9 });
+        File.WriteAllBytes(Path.Combine(resources, "Res", "Scene1.bytes"), new byte[] { 4, 5 });
+        NativeCore.Set("ConfigDataManager.ConfigData(BundleConfig.StrCfg)", "String(Res/Scene1)", "Scene");
+        NativeCore.Set("ConfigDataManager.ConfigData(BundleConfig.StrCfg).StrContainer(Bundles).StrContainer(Scene)", "String(Res)", "Scene.AssetBundle");
+        string savedRoot = Engine.ResourcesRoot;
+        Engine.ResourcesRoot = resources;
+        try
+        {
+            IConfigDataLoader loader = Core.GetConfigDataLoader();
+            Assert.Equal(IConfigDataLoader.getCPtr(loader).Handle, NativeCore.Calls("Core").Last(c => c.Name == "init").Args[0]);
+            IStrKeyValueContainer misc = loader.loadStrCfg("Misc.StrCfg");
+            Assert.Equal(misc.swigCPtr.Handle, NativeCore.Calls("Core").Last(c => c.Name == "loadStrKeyValueContainerFromBuffer").Args[0]);
+            IntPtr buffer = (IntPtr)NativeCore.Calls("Core").Last(c => c.Name == "destroyByteBuffer").Args[0];
+            Assert.Equal(new object[] { (byte)7, (byte)8, (byte)9 }, Enumerable.Range(0, 3).Select(i => NativeCore.Get(buffer, "Byte(" + i + ")")));
+            Assert.True(loader.loadStrCfg("Missing.StrCfg").IsNull);
+
+            CByteBuffer file = JalvoLiaCore.createByteBuffer(0);
+            new ResourceManager().load("Scene1.bytes", file);
+            Assert.Equal(2, file.getSize());
+            Assert.Equal(5, file.getByte(1));
+            Assert.Equal("Scene.AssetBundle", Core.GetResourcePool().GetResFileName("Res/Scene1"));
+        }
+        finally
+        {
+            Engine.ResourcesRoot = savedRoot;
+        }
+    }
+
+    // 75 OperationRecord: on this build's Local platform a login records nothing. Its object is made inactive first, so a
+    // coroutine it tried to start would only be refused and logged: no request can be made.
+    [Fact]
+    public void OperationRecord_PostsNothingOnTheLocalPlatform()
+    {
+        OperationRecord.Instance.gameObject.SetActive(false);
+        StringWriter log = new StringWriter();
+        TextWriter savedLog = Engine.Log;
+        Engine.Log = log;
+        try
+        {
+            Do("raise Core.Account onAccountLoginSuccess Core.Account 0");
+            OperationRecord.Instance.RecordOperation("1000", string.Empty);
+        }
+        finally
+        {
+            Engine.Log = savedLog;
+        }
+        Assert.DoesNotContain("Coroutine couldn't be started", log.ToString());
+    }
+
+    // 76 event hubs: Waiting passes the start's show/hide on, UIEventSystem opens and closes the scene's mask,
+    // PlayerManagerEventSystem passes a core answer on once.
+    [Fact]
+    public void EventHubs_PassTheirEventsOnToTheirSubscribers()
+    {
+        int shown = 0, hidden = 0, saved = 0;
+        System.Action show = () => shown++, hide = () => hidden++;
+        PlayerManagerEventSystem.PlayerManagerAction<IPlayerManager, int> onSave = (m, e) => saved++;
+        Waiting.OnShow += show;
+        Waiting.OnHide += hide;
+        PlayerManagerEventSystem.OnSavePlayerSettings += onSave;
+        try
+        {
+            Do("raise Core.AppUpgrader onCheckVersion Core.AppUpgrader true");
+            Assert.Equal((0, 1), (shown, hidden));
+            Do("click PFBBillboardView OnClickClose");
+            Do("raise Core.Redirect onRedirectOk Core.Redirect");
+            Assert.Equal((1, 3), (shown, hidden));   // the main view and the redirect view each hide it
+            Do("raise Core.PlayerManager onSavePlayerSettings Core.PlayerManager 0");
+            Assert.Equal(1, saved);
+        }
+        finally
+        {
+            Waiting.OnShow -= show;
+            Waiting.OnHide -= hide;
+            PlayerManagerEventSystem.OnSavePlayerSettings -= onSave;
+        }
+        GameObject mask = Engine.Objects<UIMaskView>(true).Single().gameObject;
+        Assert.False(mask.activeSelf);
+        UIEventSystem.OpenUIMask();
+        Assert.True(mask.activeSelf);
+        UIEventSystem.CloseUIMask();
+        Assert.False(mask.activeSelf);
+    }
+
+    // 77 UICustomView through UILoginView: the open panel sits under CurrentRoot, the closed one under EnableRoot.
+    [Fact]
+    public void LoginView_MovesItsPanelsBetweenCurrentRootAndEnableRoot()
+    {
+        Do("raise Core.AppUpgrader onCheckVersion Core.AppUpgrader true");
+        Do("click PFBBillboardView OnClickClose");
+        Do("raise Core.Redirect onRedirectOk Core.Redirect");
+        UILoginView view = Engine.Objects<UILoginView>().Single();
+        Transform current = Field<Transform>(view, "m_CurrentRoot"), enable = Field<Transform>(view, "m_EnableRoot");
+        Transform login = Field<UIBaseView>(view, "m_LoginUI").transform, regist = Field<UIBaseView>(view, "m_RegistUI").transform;
+        Assert.True(login.parent == current && regist.parent == enable);
+
+        Do("click PFBLogin OnClickRegistBtn");
+        Assert.True(regist.parent == current && login.parent == enable);
+        Assert.True(regist.gameObject.activeSelf && !login.gameObject.activeSelf);
+        Do("click PFBLogin OnClickCancelRegist");
+        Assert.True(login.parent == current && regist.parent == enable);
+        Assert.True(login.gameObject.activeSelf && !regist.gameObject.activeSelf);
+    }
+
+    // The engine stand-in's done-condition, through the first scene's Core and main view added anew: Awake at once
+    // (Core.Instance), Start with the next frame (UIMainView.Start runs Core.InitCore: the core's init), then each
+    // Update pumps ICore.run (a core timer fires).
+    [Fact]
+    public void FirstScene_CoreAwakeThenMainViewStartInitsTheCoreThenCoreUpdatePumpsIt()
+    {
+        UnityEngine.Object.DestroyImmediate(Core.Instance.gameObject);
+        UnityEngine.Object.DestroyImmediate(UIMainView.GetInstance().gameObject);
+        Assert.Null(Core.Instance);
+        int inits = NativeCore.Calls("Core").Count(c => c.Name == "init");
+
+        Core core = new GameObject("Core").AddComponent<Core>();
+        Assert.Same(core, Core.Instance);
+        new GameObject("UIMainView").AddComponent<UIMainView>().m_SceneRoot = new GameObject("SceneRoot");
+        Assert.Equal(inits, NativeCore.Calls("Core").Count(c => c.Name == "init"));
+        Engine.Frame();
+        Assert.Equal(inits + 1, NativeCore.Calls("Core").Count(c => c.Name == "init"));
+
+        bool fired = false;
+        TimerWrapper timer = Core.CreateTimer("Probe", 1);
+        timer.m_OnTimerEvent += t => fired = true;
+        timer.m_Timer.setActive(true);
+        Thread.Sleep(5);
+        Engine.Frame();
+        Assert.True(fired);
+    }
+
+    static T Field<T>(object target, string name)
+    {
+        for (Type t = target.GetType(); t != null; t = t.BaseType)
+        {
+            FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (f != null) return (T)f.GetValue(target);
+        }
+        throw new MissingFieldException(target.GetType().Name, name);
     }
 
     // A classic .lzma file: 5 property bytes, the size as 8 little-endian bytes, then the stream.

@@ -50,40 +50,7 @@ public class UIBasePoolView<T> : UIBaseView where T : Component
     /// </summary>
     protected T GetPoolObj()
     {
-        T item;
-        if (m_Pool.Count > 0)
-        {
-            item = m_Pool.Pop();
-        }
-        else
-        {
-            if (m_ItemTemplate == null)
-            {
-                Debug.LogError(GetType().Name + " m_ItemTemplate is null");
-                return null;
-            }
-
-            Transform parent = m_Content != null ? m_Content : m_ItemTemplate.transform.parent;
-            item = Instantiate<T>(m_ItemTemplate, parent);
-
-            IPoolItem poolItem = item as IPoolItem;
-            if (poolItem != null)
-            {
-                poolItem.OnInit();
-            }
-        }
-
-        item.gameObject.SetActive(true);
-        item.transform.SetAsLastSibling();
-        m_DisplayItems.Add(item);
-
-        IPoolItem getItem = item as IPoolItem;
-        if (getItem != null)
-        {
-            getItem.OnGet();
-        }
-
-        return item;
+        return UIItemPool.Get(m_Pool, m_DisplayItems, m_ItemTemplate, m_Content, GetType().Name);
     }
 
     /// <summary>
@@ -91,21 +58,7 @@ public class UIBasePoolView<T> : UIBaseView where T : Component
     /// </summary>
     protected void ReturnPoolObj(T item)
     {
-        if (item == null || m_Pool.Contains(item))
-        {
-            return;
-        }
-
-        m_DisplayItems.Remove(item);
-
-        IPoolItem poolItem = item as IPoolItem;
-        if (poolItem != null)
-        {
-            poolItem.OoReturn();
-        }
-
-        item.gameObject.SetActive(false);
-        m_Pool.Push(item);
+        UIItemPool.Return(m_Pool, m_DisplayItems, item);
     }
 
     /// <summary>
