@@ -358,4 +358,20 @@ public class LobbyTests : Play
         Assert.Contains("m_TextUI: 该模式不能创建房间", Show());
         Assert.DoesNotContain("[PFBFindRoom]", Show());
     }
+
+    [Fact]
+    public void Job18_MicTestView_OpensForTheGateAndItsCallBackRerunsTheJoin()
+    {
+        // This build is no iPhone: GetMicAvailable lets every action through (jobs 11, 14, 15); the gate's own path:
+        EnterLobby();
+        MicCtrler.GetInstance().ShowTestDialog(1234);
+        MicCtrler.GetInstance().OnCallBack += RoomCtrler.GetInstance().JoinRoom;
+        Engine.Frames(2);
+        Assert.Contains("[PFBMicTest]", Show());
+        Assert.Empty(CallsOf("Core.RoomManager", "join"));
+        MicCtrler.GetInstance().CallBack();
+        Engine.Frames(2);
+        Assert.Equal(new object[] { 0, 1234, 0 }, CallsOf("Core.RoomManager", "join").Single().Args);
+        Assert.DoesNotContain("[PFBMicTest]", Show());
+    }
 }
