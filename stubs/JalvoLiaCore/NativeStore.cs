@@ -144,9 +144,6 @@ public static partial class NativeCore {
   /// <summary>A plain new object, e.g. for an event argument.</summary>
   public static IntPtr NewObject(string typeName = "") { lock (Sync) return New(typeName).H; }
 
-  /// <summary>The type name an object was made with ("" if unknown, null if no such object).</summary>
-  public static string TypeName(IntPtr obj) { lock (Sync) return O(obj)?.Type; }
-
   // ---- the entry of every JalvoLiaCorePINVOKE member ----
 
   /// <summary>name: "Type.member" or a module function; op: the kind of member (see the top of this file);

@@ -110,7 +110,7 @@ public static partial class NativeCore {
     u["new_CDegree"] = a => Angle("CDegree", a[0] is IntPtr h ? Rad(h) : ToDouble(a[0]) * Math.PI / 180);
     u["new_CRadian"] = a => Angle("CRadian", a[0] is IntPtr h ? Rad(h) : ToDouble(a[0]));
     u["new_CAngle"] = a => Angle("CAngle", ToDouble(a[0]) * Math.PI / 180);
-    foreach (var t in new[] { "CDegree", "CRadian", "CAngle" }) {
+    foreach (var t in new[] { "CDegree", "CRadian" }) {
       u[t + ".valueDegrees"] = a => (float)(Rad(a[0]) * 180 / Math.PI);
       u[t + ".valueRadians"] = a => (float)Rad(a[0]);
       u[t + ".valueAngleUnits"] = a => (float)(Rad(a[0]) * 180 / Math.PI);
@@ -126,8 +126,13 @@ public static partial class NativeCore {
       u[T + ".set"] = a => { SetVec(a[0], VecArgs(a.Skip(1).ToArray(), n)); return null; };
       u[T + ".makeZero"] = a => { SetVec(a[0], new float[n]); return null; };
       u[T + ".ZERO_get"] = a => NewV(new float[n]);
+      u[T + ".dotProduct"] = a => (float)Dot(V(a[0]), V(a[1]));
+      u[T + ".isNaN"] = a => V(a[0]).Any(float.IsNaN);
+      u[T + ".equal"] = a => V(a[0]).SequenceEqual(V(a[1]));
+      u[T + ".swap"] = a => { var p = V(a[0]); SetVec(a[0], V(a[1])); SetVec(a[1], p); return null; };
+      if (n == 4) continue;   // the rest is called on CVector2 and CVector3 only
       u[T + ".UNIT_SCALE_get"] = a => NewV(Enumerable.Repeat(1f, n).ToArray());
-      for (int i = 0; i < n && i < 3; i++) {
+      for (int i = 0; i < n; i++) {
         int axis = i;
         string an = Axes[i].ToUpperInvariant();
         u[T + ".UNIT_" + an + "_get"] = a => { var v = new float[n]; v[axis] = 1; return NewV(v); };
@@ -137,25 +142,21 @@ public static partial class NativeCore {
       u[T + ".squaredLength"] = a => (float)Dot(V(a[0]), V(a[0]));
       u[T + ".distance"] = a => (float)Math.Sqrt(Dist2(V(a[0]), V(a[1])));
       u[T + ".squaredDistance"] = a => (float)Dist2(V(a[0]), V(a[1]));
-      u[T + ".distance2d"] = a => { var p = V(a[0]); var q = V(a[1]); return (float)Math.Sqrt(Sq(p[0] - q[0]) + Sq(p[n - 1] - q[n - 1])); };
-      u[T + ".dotProduct"] = a => (float)Dot(V(a[0]), V(a[1]));
-      u[T + ".absDotProduct"] = a => (float)V(a[0]).Zip(V(a[1]), (p, q) => Math.Abs(p * q)).Sum();
       u[T + ".normalise"] = a => { var v = V(a[0]); float l = (float)Math.Sqrt(Dot(v, v)); SetVec(a[0], Unit(v)); return l; };
       u[T + ".normalisedCopy"] = a => NewV(Unit(V(a[0])));
       u[T + ".midPoint"] = a => NewV(V(a[0]).Zip(V(a[1]), (p, q) => (p + q) / 2).ToArray());
       u[T + ".makeFloor"] = a => { SetVec(a[0], V(a[0]).Zip(V(a[1]), Math.Min).ToArray()); return null; };
       u[T + ".makeCeil"] = a => { SetVec(a[0], V(a[0]).Zip(V(a[1]), Math.Max).ToArray()); return null; };
       u[T + ".isZeroLength"] = a => Dot(V(a[0]), V(a[0])) < 1e-12;
-      u[T + ".isNaN"] = a => V(a[0]).Any(float.IsNaN);
-      u[T + ".equal"] = a => V(a[0]).SequenceEqual(V(a[1]));
-      u[T + ".swap"] = a => { var p = V(a[0]); SetVec(a[0], V(a[1])); SetVec(a[1], p); return null; };
       u[T + ".reflect"] = a => { var v = V(a[0]); var m = V(a[1]); float d = (float)Dot(v, m); return NewV(v.Zip(m, (p, q) => p - 2 * d * q).ToArray()); };
-      u[T + ".lerp"] = a => { var p = V(a[0]); var q = V(a[1]); float f = (float)ToDouble(a[2]); return NewV(p.Zip(q, (x, y) => x + (y - x) * f).ToArray()); };
-      u[T + ".positionEquals"] = a => V(a[0]).Zip(V(a[1]), (p, q) => Math.Abs(p - q) <= (a.Length > 2 ? ToDouble(a[2]) : 1e-3)).All(b => b);
-      u[T + ".positionCloses"] = a => Dist2(V(a[0]), V(a[1])) <= (Dot(V(a[0]), V(a[0])) + Dot(V(a[1]), V(a[1]))) * Sq(a.Length > 2 ? ToDouble(a[2]) : 1e-3);
     }
     u["CVector2.crossProduct"] = a => { var p = Vec(a[0], 2); var q = Vec(a[1], 2); return p[0] * q[1] - p[1] * q[0]; };
     u["CVector2.perpendicular"] = a => { var p = Vec(a[0], 2); return NewVec("CVector2", new[] { -p[1], p[0] }); };
+    u["CVector3.distance2d"] = a => { var p = Vec(a[0], 3); var q = Vec(a[1], 3); return (float)Math.Sqrt(Sq(p[0] - q[0]) + Sq(p[2] - q[2])); };
+    u["CVector3.absDotProduct"] = a => (float)Vec(a[0], 3).Zip(Vec(a[1], 3), (p, q) => Math.Abs(p * q)).Sum();
+    u["CVector3.lerp"] = a => { var p = Vec(a[0], 3); var q = Vec(a[1], 3); float f = (float)ToDouble(a[2]); return NewVec("CVector3", p.Zip(q, (x, y) => x + (y - x) * f).ToArray()); };
+    u["CVector3.positionEquals"] = a => Vec(a[0], 3).Zip(Vec(a[1], 3), (p, q) => Math.Abs(p - q) <= (a.Length > 2 ? ToDouble(a[2]) : 1e-3)).All(b => b);
+    u["CVector3.positionCloses"] = a => Dist2(Vec(a[0], 3), Vec(a[1], 3)) <= (Dot(Vec(a[0], 3), Vec(a[0], 3)) + Dot(Vec(a[1], 3), Vec(a[1], 3))) * Sq(a.Length > 2 ? ToDouble(a[2]) : 1e-3);
     u["CVector3.crossProduct"] = a => NewVec("CVector3", Cross(Vec(a[0], 3), Vec(a[1], 3)));
     u["CVector3.perpendicular"] = a => {
       var v = Vec(a[0], 3);

@@ -56,8 +56,6 @@ namespace UnityEngine
     {
         public string menuName { get; set; }
 
-        public string fileName { get; set; }
-
         public int order { get; set; }
     }
 
@@ -74,15 +72,9 @@ namespace UnityEngine
 
 namespace UnityEngine.Serialization
 {
-    [AttributeUsage(AttributeTargets.Field, AllowMultiple = true, Inherited = false)]
-    public class FormerlySerializedAsAttribute : Attribute
+    // Nothing of UnityEngine.Serialization is used; the namespace only has to exist for a using directive.
+    internal static class NamespaceMarker
     {
-        public FormerlySerializedAsAttribute(string oldName)
-        {
-            this.oldName = oldName;
-        }
-
-        public string oldName { get; }
     }
 }
 

@@ -46,11 +46,6 @@ namespace UnityEngine
             return m_GameObject == null ? new T[0] : m_GameObject.GetComponents<T>();
         }
 
-        public T GetComponentInChildren<T>()
-        {
-            return m_GameObject == null ? default(T) : m_GameObject.GetComponentInChildren<T>(false);
-        }
-
         public T GetComponentInChildren<T>(bool includeInactive)
         {
             return m_GameObject == null ? default(T) : m_GameObject.GetComponentInChildren<T>(includeInactive);

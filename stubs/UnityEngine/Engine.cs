@@ -48,11 +48,6 @@ namespace UnityEngine
         /// <summary>Name of the current scene (Application.loadedLevelName).</summary>
         public static string SceneName { get; set; } = DefaultSceneName;
 
-        public static bool IsBuildingScene
-        {
-            get { return s_Building; }
-        }
-
         public static int FrameCount
         {
             get { return s_FrameCount; }
@@ -224,12 +219,6 @@ namespace UnityEngine
             {
                 if (!go.m_Destroyed && go.m_Transform.m_Parent == null && !go.m_IsAsset) yield return go;
             }
-        }
-
-        /// <summary>Sends OnApplicationFocus(focus) to the running scripts.</summary>
-        public static void SetApplicationFocus(bool focus)
-        {
-            SendToAll("OnApplicationFocus", focus);
         }
 
         /// <summary>Makes Input.GetKeyDown/GetKey(key) true during the next frame.</summary>

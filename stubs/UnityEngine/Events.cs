@@ -15,20 +15,9 @@ namespace UnityEngine.Events
     {
         internal List<Delegate> m_Calls = new List<Delegate>();
 
-        public void RemoveAllListeners()
-        {
-            m_Calls.Clear();
-        }
-
         internal void AddCall(Delegate call)
         {
             if (call != null) m_Calls.Add(call);
-        }
-
-        internal void RemoveCall(Delegate call)
-        {
-            int i = m_Calls.LastIndexOf(call);
-            if (i >= 0) m_Calls.RemoveAt(i);
         }
 
         internal Delegate[] Calls()
@@ -63,11 +52,6 @@ namespace UnityEngine.Events
             AddCall(call);
         }
 
-        public void RemoveListener(UnityAction call)
-        {
-            RemoveCall(call);
-        }
-
         public void Invoke()
         {
             foreach (Delegate d in Calls()) ((UnityAction)d)();
@@ -84,11 +68,6 @@ namespace UnityEngine.Events
         public void AddListener(UnityAction<T0> call)
         {
             AddCall(call);
-        }
-
-        public void RemoveListener(UnityAction<T0> call)
-        {
-            RemoveCall(call);
         }
 
         public void Invoke(T0 arg0)

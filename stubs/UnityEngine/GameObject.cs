@@ -19,10 +19,6 @@ namespace UnityEngine
         internal bool m_IsAsset;            // a prefab (root of an asset hierarchy): outside the scene
         internal bool m_DontDestroyOnLoad;
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public GameObject(string name)
         {
             this.name = name;

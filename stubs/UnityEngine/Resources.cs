@@ -30,11 +30,6 @@ namespace UnityEngine
             s_Cache.Clear();
         }
 
-        public static Object Load(string path)
-        {
-            return Load(path, typeof(Object));
-        }
-
         public static T Load<T>(string path) where T : Object
         {
             return Load(path, typeof(T)) as T;
@@ -173,10 +168,6 @@ namespace UnityEngine
     public class TextAsset : Object
     {
         readonly byte[] m_Bytes;
-
-        public TextAsset() : this(new byte[0])
-        {
-        }
 
         internal TextAsset(byte[] bytes)
         {

@@ -30,26 +30,6 @@ namespace UnityEngine
             RefreshActivation(c.gameObject);
         }
 
-        /// <summary>Fills the serialized fields of every component on go and on the objects already under it. Returns go.</summary>
-        public static GameObject Build(GameObject go)
-        {
-            if (Object.IsNull(go)) return go;
-            s_Suspend++;
-            try
-            {
-                foreach (Component c in go.GetComponentsInChildren<Component>(true))
-                {
-                    if (!(c is Transform) && !c.m_Destroyed) Serializer.Fill(c, new HashSet<Type>());
-                }
-            }
-            finally
-            {
-                s_Suspend--;
-            }
-            RefreshActivation(go);
-            return go;
-        }
-
         /// <summary>AddComponent, then FillSerializedFields, as a scene object made in the editor would be; messages come after.</summary>
         public static T Add<T>(GameObject go) where T : Component
         {

@@ -219,27 +219,8 @@ namespace UnityEngine.UI
 
     public class Slider : Selectable
     {
-        [Serializable]
-        public class SliderEvent : UnityEvent<float>
-        {
-        }
-
         float m_Value;
-        float m_MinValue;
         float m_MaxValue = 1f;
-        SliderEvent m_OnValueChanged = new SliderEvent();
-
-        public SliderEvent onValueChanged
-        {
-            get { return m_OnValueChanged; }
-            set { m_OnValueChanged = value; }
-        }
-
-        public float minValue
-        {
-            get { return m_MinValue; }
-            set { m_MinValue = value; Set(m_Value); }
-        }
 
         public float maxValue
         {
@@ -253,30 +234,21 @@ namespace UnityEngine.UI
             set { Set(value); }
         }
 
+        // The value stays between the minimum (0) and maxValue.
         void Set(float input)
         {
-            float v = Mathf.Clamp(input, Math.Min(m_MinValue, m_MaxValue), Math.Max(m_MinValue, m_MaxValue));
-            if (v == m_Value) return;
-            m_Value = v;
-            m_OnValueChanged.Invoke(v);
+            m_Value = Mathf.Clamp(input, Math.Min(0f, m_MaxValue), Math.Max(0f, m_MaxValue));
         }
     }
 
     public class Scrollbar : Selectable
     {
         float m_Size = 0.2f;
-        float m_Value;
 
         public float size
         {
             get { return m_Size; }
             set { m_Size = Mathf.Clamp01(value); }
-        }
-
-        public float value
-        {
-            get { return m_Value; }
-            set { m_Value = Mathf.Clamp01(value); }
         }
     }
 

@@ -29,10 +29,8 @@ namespace UnityEngine
     {
         static readonly HttpClient s_Client = new HttpClient { Timeout = TimeSpan.FromSeconds(15) };
 
-        readonly string m_Url;
         volatile bool m_Done;
         byte[] m_Bytes = new byte[0];
-        string m_Error;
 
         public WWW(string url) : this(url, (WWWForm)null)
         {
@@ -40,7 +38,6 @@ namespace UnityEngine
 
         public WWW(string url, WWWForm form)
         {
-            m_Url = url;
             _ = Fetch(url, form);   // a file:// address (or a bad one) is done at once; a request finishes on a background task
         }
 
@@ -59,24 +56,16 @@ namespace UnityEngine
                         : await s_Client.PostAsync(url, new FormUrlEncodedContent(form.m_Fields)).ConfigureAwait(false))
                     {
                         m_Bytes = await response.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
-                        if (!response.IsSuccessStatusCode)
-                            m_Error = (int)response.StatusCode + " " + response.ReasonPhrase;
                     }
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                m_Error = e.Message;
             }
             finally
             {
                 m_Done = true;
             }
-        }
-
-        public string url
-        {
-            get { return m_Url; }
         }
 
         public bool isDone
@@ -89,19 +78,9 @@ namespace UnityEngine
             get { return !m_Done; }
         }
 
-        public byte[] bytes
-        {
-            get { return m_Done ? m_Bytes : new byte[0]; }
-        }
-
         public string text
         {
             get { return m_Done ? Encoding.UTF8.GetString(m_Bytes) : ""; }
-        }
-
-        public string error
-        {
-            get { return m_Done ? m_Error : null; }
         }
 
         public static string EscapeURL(string s)

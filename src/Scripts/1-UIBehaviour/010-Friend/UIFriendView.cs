@@ -105,7 +105,7 @@ public class UIFriendView : UIBasePoolView<UIChatRecordsItem>
     /// </summary>
     public void OnItemClick(int userId, string nickName)
     {
-        ChatManager.CurrentChanneType = (ChatChanneType)JalvoLia.ChanneType.WORLD_CHANNEL;
+        ChatManager.CurrentChanneType = ChatChanneType.World;
         int channeId = ChatManager.GetChanneIdAtUserId(userId);
         ChatManager.CurrentChanneId = channeId == -1 ? ChatManager.AddChanneIdAtUserId(userId, nickName) : channeId;
         UIViewManager.ShowView("PFBChatView");

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using UnityEngine;
 using GVoiceSDK;
 
@@ -13,10 +12,8 @@ public class GVoice : MonoBehaviour {
 	private VoiceEngine m_Engine = new VoiceEngine();
 	private int m_UserId = 0;
 	private string m_JoiningRoom = string.Empty;
-	private int m_MemberId = -1;
 	private bool m_bMicOpen = false;
 	private bool m_bSpeakerOpen = false;
-	private Dictionary<int, int> m_MemberStates = new Dictionary<int, int>();
 
 	// 当前所在的语音房间
 	public string m_CurRoomName = string.Empty;
@@ -110,8 +107,6 @@ public class GVoice : MonoBehaviour {
 			m_Engine.QuitRoom(m_CurRoomName);
 			m_CurRoomName = string.Empty;
 		}
-		m_MemberId = -1;
-		m_MemberStates.Clear();
 	}
 
 	public void OpenMic()
@@ -174,7 +169,6 @@ public class GVoice : MonoBehaviour {
 		}
 		m_JoiningRoom = string.Empty;
 		m_CurRoomName = roomName;
-		m_MemberId = memberId;
 
 		// 进入房间后按当前开关设置麦克风与扬声器
 		if (m_bMicOpen)
@@ -194,7 +188,6 @@ public class GVoice : MonoBehaviour {
 
 	private void OnMemberVoice(int memberId, int state)
 	{
-		m_MemberStates[memberId] = state;
 		if (m_OnMemberStateChange != null)
 		{
 			m_OnMemberStateChange(memberId, state);

@@ -83,7 +83,7 @@ public class UIPlayerInfoView : UIBaseView
 
     public void OnClickSendChatMsg()
     {
-        ChatManager.CurrentChanneType = (ChatChanneType)JalvoLia.ChanneType.WORLD_CHANNEL;
+        ChatManager.CurrentChanneType = (int)JalvoLia.ChanneType.WORLD_CHANNEL;
         int channeId = ChatManager.GetChanneIdAtUserId(PlayerCtrler.CurrentUserId);
         ChatManager.CurrentChanneId = channeId == -1 ? ChatManager.AddChanneIdAtUserId(PlayerCtrler.CurrentUserId, PlayerCtrler.CurrentData.NickName) : channeId;
         UIViewManager.ShowView("PFBChatView");
