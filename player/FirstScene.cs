@@ -74,8 +74,9 @@ public static class FirstScene
         Scene<KeyEvent>("KeyEvent");
         Scene<GoodsIconLib>("GoodsIconLib").m_GoodsIcons = new Sprite[] { new Sprite { name = "GoodsIcon" } };   // 道具图标(空白占位)
         ProfessionIconLib professionIcons = Scene<ProfessionIconLib>("ProfessionIconLib");   // 职业图标(空白占位)
-        professionIcons.m_SmallProfessionIcons = new Sprite[] { new Sprite { name = "SmallProfession" } };
-        professionIcons.m_BigProfessionIcons = new Sprite[] { new Sprite { name = "BigProfession" } };
+        string[] professions = Enum.GetNames(typeof(EProfession));   // 每个职业一个图标，按职业的值排列
+        professionIcons.m_SmallProfessionIcons = Array.ConvertAll(professions, p => new Sprite { name = "Small_" + p });
+        professionIcons.m_BigProfessionIcons = Array.ConvertAll(professions, p => new Sprite { name = "Big_" + p });
         Scene<NumberIconLib>("NumberIconLib").m_NumberIcons = new Sprite[] { new Sprite { name = "NumberIcon" } };   // 数字图标(空白占位)
         UIRolerDisplayManager roles = Scene<UIRolerDisplayManager>("RoleDisplayManager");
         RoleAsset role = new RoleAsset();   // 默认角色(空白占位)
@@ -118,7 +119,7 @@ public static class FirstScene
             Items<UIRoomListItem>(Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIFindRoomView").GetComponent<UIFindRoomView>(), "m_RooItems", "Room", 6);
             Items<UIMatchingPlayerHeadIcon>(Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIMatchReadyView").GetComponent<UIMatchReadyView>(), "m_Members", "Member", 12);
         }
-        // 背包(8格道具，宠物页4格)、签到(7天)界面的预设；大厅界面上的解封提示
+        // 背包(8格道具，宠物页4格)、签到(7天)界面的预设；大厅界面上的解封提示与世界聊天面板
         foreach (string orientation in new[] { "Vertical", "Horizontal" })
         {
             UIMaterialBagPanle bag = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIMaterialBagPanle").GetComponent<UIMaterialBagPanle>();
@@ -133,11 +134,14 @@ public static class FirstScene
             Items<UISignItem>(sign, "m_SignItems", "Day", 7);
             foreach (UISignItem day in sign.m_SignItems) day.m_sprTooks = new Sprite[] { new Sprite { name = "Unfinished" }, new Sprite { name = "Finished" }, new Sprite { name = "Took" } };
             Engine.Add<UIRelievePanel>(Child(Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UILobbyView"), "RelievePanel").gameObject);
+            Engine.Add<UIWorldChatPanel>(Child(Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UILobbyView"), "WorldChatPanel").gameObject);
         }
         // 对局结果(两个阵营各8个头像)与复盘(12个头像；首夜4行、竞选2行，5个白天与5个夜晚各4行)界面的预设
         foreach (string orientation in new[] { "Vertical", "Horizontal" })
         {
             UIFightResultView result = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIFightResultView").GetComponent<UIFightResultView>();
+            result.m_sprVictor = new Sprite { name = "Victor" };   // 胜利、失败(空白占位)
+            result.m_sprFail = new Sprite { name = "Fail" };
             Items<UIFightResultHeadIcon>(result, "m_TopHeadIcons", "Top", 8);
             Items<UIFightResultHeadIcon>(result, "m_BottomHeadIcons", "Bottom", 8);
             UIFightReplayView replay = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIFightReplayView").GetComponent<UIFightReplayView>();
@@ -154,7 +158,7 @@ public static class FirstScene
             Engine.Add<MatchingHeadCount>(Child(lobby, "MatchingHeadCount").gameObject).m_IntervalSec = 10f;
             Engine.Add<FightingHeadCount>(Child(lobby, "FightingHeadCount").gameObject).m_IntervalSec = 10f;
         }
-        // 举报(4个理由)、玩家信息弹窗(鲜花、鸡蛋两个礼物按钮)的预设；对局界面上的送礼动画层
+        // 举报(4个理由)、玩家信息弹窗(鲜花、鸡蛋两个礼物按钮)的预设；对局界面上的送礼动画层与语音控件(扬声器、麦克风音量、语音修复、音量条)
         foreach (string orientation in new[] { "Vertical", "Horizontal" })
         {
             UIReportView report = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIReportView").GetComponent<UIReportView>();
@@ -164,7 +168,12 @@ public static class FirstScene
             UIGiftButton[] gifts = tips.GetComponentsInChildren<UIGiftButton>(true);
             SetField(gifts[0], "m_Type", CharmGiftType.cgtFlower);
             SetField(gifts[1], "m_Type", CharmGiftType.cgtEgg);
-            Engine.Add<UICharmView>(Child(Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIFightView"), "CharmView").gameObject);
+            GameObject fight = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIFightView");
+            Engine.Add<UICharmView>(Child(fight, "CharmView").gameObject);
+            Engine.Add<GVoiceSpeaker>(Child(fight, "Speaker").gameObject);
+            Engine.Add<GVoiceMicVol>(Child(fight, "MicVol").gameObject);
+            Engine.Add<GVoiceHelper>(Child(fight, "VoiceHelper").gameObject);
+            Engine.Add<UIMicAim>(Child(fight, "MicAim").gameObject);
         }
         Engine.EndScene();
         Engine.Frames(3);

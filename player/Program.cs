@@ -21,7 +21,7 @@ public static class Program
             }
             catch (Exception e)
             {
-                output = "error: " + (e.InnerException ?? e).Message; if (Environment.GetEnvironmentVariable("PLAYER_TRACE") != null) output += "\n" + e;
+                output = "error: " + (e.InnerException ?? e).Message;
             }
             if (output == null) break;
             if (output.Length > 0) Console.WriteLine(output);

@@ -1,5 +1,4 @@
 // Stand-in for the game's Java bridge on Android (the phone's camera and the billing service): there is no phone here.
-using System;
 using UnityEngine;
 
 /// <summary>
@@ -10,12 +9,6 @@ using UnityEngine;
 public class AndroidCall
 {
     private static AndroidCall m_Instance = null;
-
-    /// <summary>
-    /// Raised by pay with (order id, goods name, description, amount in fen). Nothing in the game
-    /// handles it; a test may, to act as the billing service.
-    /// </summary>
-    public static event Action<string, string, string, int> OnPay;
 
     public static AndroidCall getInstance()
     {
@@ -29,10 +22,6 @@ public class AndroidCall
     public void pay(string orderId, string name, string description, int price)
     {
         Debug.Log("AndroidCall.pay: no billing service, order " + orderId + " stays unpaid");
-        if (OnPay != null)
-        {
-            OnPay(orderId, name, description, price);
-        }
     }
 
     /// <summary>

@@ -2409,7 +2409,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static void CSharp_getFilesInDirectory(string p0, HandleRef p1) => NativeCore.Call<object>("getFilesInDirectory", "call", "getFilesInDirectory", "", false, p0, p1);
   public static void CSharp_enableProcessLowPriority(bool p0) => NativeCore.Call<object>("enableProcessLowPriority", "call", "enableProcessLowPriority", "", false, p0);
   public static string CSharp_genGuid() => NativeCore.Call<string>("genGuid", "call", "genGuid", "", false);
-  public static IntPtr CSharp_createByteBuffer(int p0) => NativeCore.Call<IntPtr>("createByteBuffer", "make", "ByteBuffer", "CByteBuffer", false, p0);
+  public static IntPtr CSharp_createByteBuffer(int p0) { IntPtr b = NativeCore.Call<IntPtr>("createByteBuffer", "make", "ByteBuffer", "CByteBuffer", false, p0); NativeCore.Set(b, "Size", p0); return b; }
   public static void CSharp_destroyByteBuffer(HandleRef p0) => NativeCore.Call<object>("destroyByteBuffer", "call", "destroyByteBuffer", "", false, p0);
   public static IntPtr CSharp_getFrameUpdate() => NativeCore.Call<IntPtr>("getFrameUpdate", "get", "FrameUpdate", "IFrameUpdate", false);
   public static IntPtr CSharp_getImeHandler() => NativeCore.Call<IntPtr>("getImeHandler", "get", "ImeHandler", "IImeHandler", false);
@@ -5293,6 +5293,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static void CSharp_IEntityContainer_unregisterListener(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("IEntityContainer.unregisterListener", "unreg", "", "", true, p0, p1);
   public static void CSharp_delete_IFavoriteHero(HandleRef p0) => NativeCore.Call<object>("delete_IFavoriteHero", "delete", "", "", true, p0);
   public static void CSharp_delete_IFight(HandleRef p0) => NativeCore.Call<object>("delete_IFight", "delete", "", "", true, p0);
+  public static IntPtr CSharp_IFight_getFightResult(HandleRef p0) => NativeCore.Call<IntPtr>("IFight.getFightResult", "get", "FightResult", "IFightResult", true, p0);
   public static void CSharp_delete_IFightMatch(HandleRef p0) => NativeCore.Call<object>("delete_IFightMatch", "delete", "", "", true, p0);
   public static void CSharp_IFightMatch_setMapName(HandleRef p0, string p1) => NativeCore.Call<object>("IFightMatch.setMapName", "set", "MapName", "", true, p0, p1);
   public static IntPtr CSharp_IFightMatch_getGroup(HandleRef p0) => NativeCore.Call<IntPtr>("IFightMatch.getGroup", "get", "Group", "IFightMatchGroup", true, p0);

@@ -73,14 +73,11 @@ namespace UnityEngine
             s_Realtime = 0;
             s_LevelLoadTime = 0;
             deltaTime = 0f;
-            unscaledDeltaTime = 0f;
-            timeScale = 1f;
         }
 
         internal static void Advance(float dt)
         {
-            unscaledDeltaTime = dt;
-            deltaTime = dt * timeScale;
+            deltaTime = dt;
             s_Time += deltaTime;
             s_Realtime += dt;
         }
@@ -97,32 +94,21 @@ namespace UnityEngine
 
         public static float deltaTime { get; private set; }
 
-        public static float unscaledDeltaTime { get; private set; }
-
         public static float realtimeSinceStartup
         {
             get { return (float)s_Realtime; }
         }
 
-        public static float timeScale { get; set; } = 1f;
-
     }
 
     public enum ScreenOrientation
     {
-        Unknown = 0,
-        Portrait = 1,
-        PortraitUpsideDown = 2,
         LandscapeLeft = 3,
-        LandscapeRight = 4,
-        AutoRotation = 5,
-        Landscape = 3,
     }
 
     public sealed class SleepTimeout
     {
         public const int NeverSleep = -1;
-        public const int SystemSetting = -2;
     }
 
     // A fixed screen, 1280x720 unless the player sets another size.
@@ -133,7 +119,7 @@ namespace UnityEngine
             width = 1280;
             height = 720;
             orientation = ScreenOrientation.LandscapeLeft;
-            sleepTimeout = SleepTimeout.SystemSetting;
+            sleepTimeout = 0;
         }
 
         public static int width { get; set; } = 1280;
@@ -142,7 +128,7 @@ namespace UnityEngine
 
         public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
 
-        public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
+        public static int sleepTimeout { get; set; }
     }
 
     // Kept in memory, written to PlayerPrefs.txt under persistentDataPath by Save() and on quit (one "type<TAB>key<TAB>value" a line).
@@ -278,9 +264,6 @@ namespace UnityEngine
     {
         Began = 0,
         Moved = 1,
-        Stationary = 2,
-        Ended = 3,
-        Canceled = 4,
     }
 
     public struct Touch

@@ -23,18 +23,11 @@ namespace UnityEngine
     {
         public AddComponentMenu(string menuName)
         {
-            componentMenu = menuName;
         }
 
         public AddComponentMenu(string menuName, int order)
         {
-            componentMenu = menuName;
-            componentOrder = order;
         }
-
-        public string componentMenu { get; }
-
-        public int componentOrder { get; }
     }
 
     // AddComponent adds the required components first.

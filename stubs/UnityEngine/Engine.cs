@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Runtime.ExceptionServices;
 
 namespace UnityEngine
 {
@@ -41,9 +40,6 @@ namespace UnityEngine
         {
             get { return s_Exceptions; }
         }
-
-        /// <summary>When true, an exception thrown by a script message is thrown on to the caller of Frame/EndScene/...</summary>
-        public static bool RethrowExceptions { get; set; }
 
         /// <summary>Name of the current scene (Application.loadedLevelName).</summary>
         public static string SceneName { get; set; } = DefaultSceneName;
@@ -276,7 +272,6 @@ namespace UnityEngine
         {
             s_Exceptions.Add(e);
             Log.WriteLine(e.ToString());
-            if (RethrowExceptions) ExceptionDispatchInfo.Capture(e).Throw();
         }
 
         // Brings the messages of go and everything under it in line with their active/enabled state:

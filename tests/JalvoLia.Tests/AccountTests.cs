@@ -86,6 +86,8 @@ public class AccountTests : Play
         Do("click PFBUpgradeView OnClickRetry");
         Assert.Equal(2, Count("Core.AppUpgrader", "checkVersion"));
         Assert.False(retry.activeSelf);
+        Do("raise Core.AppUpgrader onCheckVersion Core.AppUpgrader true");
+        Assert.Equal(2, Count("Core.AppUpgrader", "upgrade"));
     }
 
     // ---- 3. choose server ----

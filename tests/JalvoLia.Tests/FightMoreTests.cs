@@ -82,17 +82,27 @@ public class FightMoreTests : Play
     // ---- job 36: fight result and post-game talk ----
 
     [Fact]
-    public void Job36_FightComplete_OpensLobbyResultAndPostGameTalk()
+    public void Job36_FightComplete_OpensLobbyResultListingTheFightsPlayersAndPostGameTalk()
     {
         Text("FreeTalkAfterGame", "赛后自由发言");
         Text("GoodUnion", "好人阵营");
-        Do("raise Core.FightSystem onFightCompleted Core.FightSystem 0");
+        Text("BiteByWerewolf", "狼人刀了{0}号");
+        NativeCore.Set("Core.Account", "UserId", 102);
+        string rec = Record(9, EWerewolfFightResult.wfrGoodPersonWin, EProfession.pfWereWolf, EProfession.pfSeer, EProfession.pfCommonalty, EProfession.pfWitch);
+        Day(rec, -1, JalvoLiaCore.WEREWOLF_RECORD_BITE, 103);
+        NativeCore.Set("Core.FightSystem.FightByType(" + (int)EFightType.ftTD5V5 + ").FightResult", "FightData", NativeCore.Find(rec));
+        Do("raise Core.FightSystem onFightCompleted Core.FightSystem " + (int)EFightType.ftTD5V5);
         string shown = Show();
         Assert.Contains("[PFBLobby]", shown);
         Assert.Contains("[PFBFightResult]\n  m_labTopTitle: 好人阵营", shown.Replace("\r", ""));
+        UIFightResultView view = Commands.Find("PFBFightResult").GetComponent<UIFightResultView>();
+        Assert.Equal(new[] { "P2", "P3", "P4" }, view.m_TopHeadIcons.Where(h => h.gameObject.activeSelf).Select(h => h.m_labNickname.text));
+        Assert.Equal(new[] { "P1" }, view.m_BottomHeadIcons.Where(h => h.gameObject.activeSelf).Select(h => h.m_labNickname.text));
         Assert.Contains("赛后自由发言", shown);
         Assert.Contains("[PFBMicCtrlerView]", shown);
         Assert.False(FightCtrler.GetInstance().IsFighting());
+        Do("click PFBFightResult OnClickReplay");
+        Assert.Contains("m_FirstNight/Data1: 狼人刀了3号", Show());
         Assert.Empty(Engine.Exceptions);
     }
 

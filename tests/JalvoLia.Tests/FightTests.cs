@@ -46,8 +46,10 @@ public class FightTests : Play
         Assert.True(Called("Core.PlayerManager", "reportSceneReady"));
         Assert.True(Called(R, "registerListener"));
         Assert.Contains("m_labShowTicketsPrice: 30", Show());
+        Assert.Contains("[PFBWaitingReadyView]", Show());
 
         Do("raise " + R + " onReady " + R);
+        Assert.DoesNotContain("[PFBWaitingReadyView]", Show());
         Do("raise " + R + " onNotifyProfession " + R + " 102 " + (int)EProfession.pfSeer);
         Assert.Contains("[PFBNotifyProfession]", Show());
         Assert.Contains("m_labProfession: 你的身份是预言家", Show());
@@ -417,7 +419,42 @@ public class FightTests : Play
         Assert.True(fight.m_btnFlower.interactable);
     }
 
-    static bool MicOpen() => (bool)typeof(GVoice).GetField("m_bMicOpen", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(GVoice.GetInstance());
+    [Fact]
+    public void Voice_SpeakerAndMicTogglesTheLowVoiceHintAndTheFixThatRejoinsTheRoom()
+    {
+        Fight(2);
+        Text("TextVoiceLow", "声音太小");
+        Text("TextTooQuick", "操作太快");
+        Do("click PFBFight/Speaker/m_togSpeaker set_isOn false");
+        Do("click PFBFight/Speaker OnValueChange");
+        Assert.False(Open("m_bSpeakerOpen"));
+        Do("click PFBFight/MicVol/m_togVol set_isOn true");
+        Do("click PFBFight/MicVol OnValueChange");
+        Assert.True(MicOpen());
+
+        // 自己发言10秒没有声音：提示声音太小，并打开扬声器
+        State(JalvoLiaCore.WEREWOLF_FIGHT_STATE_ARGUE);
+        Do("raise " + R + " onBeginSpeak " + R + " 102");
+        Do("frames 450");
+        Assert.DoesNotContain("声音太小", Show());
+        Do("frames 100");
+        Assert.Contains("声音太小", Show());
+        Assert.True(Open("m_bSpeakerOpen"));
+
+        // 语音修复：确认后重新进入对局的语音房间；15秒内再修复只提示太快
+        Do("frames 250");
+        Do("click PFBFight/VoiceHelper OnClickFix");
+        Do("click PFBDialogView/m_CurrentRoot/m_Template(Clone) OnClick0");
+        Assert.Equal("NormalRoom", GVoice.GetInstance().m_LastEnterRoom);
+        Do("frames 2");
+        Assert.Equal("NormalRoom", GVoice.GetInstance().m_CurRoomName);
+        Do("click PFBFight/VoiceHelper OnClickFix");
+        Assert.Contains("m_TextUI: 操作太快", Show());
+    }
+
+    static bool Open(string field) => (bool)typeof(GVoice).GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(GVoice.GetInstance());
+
+    static bool MicOpen() => Open("m_bMicOpen");
 
     // ---- 29 fight chat ----
 

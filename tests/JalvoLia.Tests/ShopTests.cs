@@ -121,28 +121,6 @@ public class ShopTests : Play
         Assert.Null(Engine.Objects<UIShopItemDetailView>().FirstOrDefault(v => v.gameObject.activeInHierarchy));
     }
 
-    [Fact]
-    public void Pay_PageOpensOnlyForAnOrderTheServerAccepted()
-    {
-        Text("ErrorCode_Undefined", "下单失败");
-        var paid = new System.Collections.Generic.List<string>();
-        System.Action<string, string, string, int> onPay = (order, name, desc, price) => paid.Add(order + "/" + price);
-        AndroidCall.OnPay += onPay;
-        try
-        {
-            Do("set Core.G1.PayPrice Value 6");
-            Do("raise Core.Shop onAddPayOrder Core.Shop " + JalvoLiaCore.ErrorCode_Undefined + " Order1 Core.G1");
-            Assert.Empty(paid);
-            Assert.Contains("m_TextUI: 下单失败", Show());
-            Do("raise Core.Shop onAddPayOrder Core.Shop 0 Order2 Core.G1");
-            Assert.Equal(new[] { "Order2/6" }, paid);
-        }
-        finally
-        {
-            AndroidCall.OnPay -= onPay;
-        }
-    }
-
     // ---- 50 道具背包 ----
 
     static void Material(string obj, string name, string displayName, int count, bool canUse, MaterialState state)

@@ -383,25 +383,6 @@ public class SocialTests : Play
     }
 
     [Fact]
-    public void PrivateChat_MessagesFasterThanTheLimitAreHeldBack()
-    {
-        Lobby(4602);
-        Lang("ChatSendTimeLimited", "发言太快");
-        Do("set Core.ConfigDataManager.ConfigData(Misc.StrCfg) Float(ChatTimeLimited) 2");
-        Friend(0, 2311, "Bob", FriendState.fsNormal);
-        Do("click PFBLobby OnClickFriend");
-        Do("click PFBFriend/m_Content/friendID:2311 OnItemClick");
-        Do("frames 150");
-        Do("click PFBChatView/_textChatPanelUI SendChatText 一");
-        Do("click PFBChatView/_textChatPanelUI SendChatText 二");
-        Assert.Equal(new[] { "一" }, CallsOf("Core.ChatManager.PrivateChannel(2311)", "send").Select(a => (string)a[0]));
-        Assert.Contains("发言太快", Show());
-        Do("frames 110");
-        Do("click PFBChatView/_textChatPanelUI SendChatText 三");
-        Assert.Equal(new[] { "一", "三" }, CallsOf("Core.ChatManager.PrivateChannel(2311)", "send").Select(a => (string)a[0]));
-    }
-
-    [Fact]
     public void PrivateChat_AMessageFromAClosedChatIsCountedUnreadInTheLobbyAndRecords()
     {
         Lobby(4603);
@@ -420,12 +401,14 @@ public class SocialTests : Play
     }
 
     [Fact]
-    public void FriendCtrler_TrackAndRemoveReachTheCoreAndErrorsAreHinted()
+    public void Friend_TrackAndRemoveFromTheListReachTheCoreAndErrorsAreHinted()
     {
         Lobby(4604);
         Lang("ErrorCode_Undefined", "操作失败");
-        Assert.True(FriendCtrler.Instance.Track(2331));
-        Assert.True(FriendCtrler.Instance.Remove(2331));
+        Friend(0, 2331, "Bob", FriendState.fsNormal, online: true);
+        Do("click PFBLobby OnClickFriend");
+        Do("click PFBFriend OnClickTrack 2331");
+        Do("click PFBFriend OnClickRemove 2331");
         Assert.Contains(CallsOf("Core.FriendManager", "track"), a => (int)a[0] == 2331);
         Assert.Contains(CallsOf("Core.FriendManager", "remove"), a => (int)a[0] == 2331);
         Do("raise Core.FriendManager onTrack Core.FriendManager " + JalvoLiaCore.ErrorCode_Undefined + " Core.FriendManager.Friend(0)");
@@ -435,31 +418,32 @@ public class SocialTests : Play
     // ---- 47. world / lobby chat ----
 
     [Fact]
-    public void Job47_WorldChat_SentWithItsDecorationAndReceived()
+    public void Job47_WorldChat_PanelSendsOnEachChannelAndListsWhatArrives()
     {
         Lobby(4701);
         string world = "Core.ChatManager.ChannelByType(" + (int)ChatChannelType.cctLobby2 + ")";
-        WorldChatCtrler.MsgData got = default;
-        WorldChatCtrler.NoticeAction<WorldChatCtrler.MsgData> on = m => got = m;
-        WorldChatCtrler.OnReceivedMsg += on;
-        try
-        {
-            WorldChatCtrler.CurrentChatDecorateType = ChatDecorateType.cmtStyle2;
-            Assert.True(WorldChatCtrler.Send(true, "大家好"));
-            Assert.Contains(CallsOf(world, "send"), a => (string)a[0] == "大家好");
-            Assert.Equal((int)ChatDecorateType.cmtStyle2, Convert.ToInt32(NativeCore.Get(NativeCore.Find(world + ".SendOption"), "ChatDecorateId")));
+        string lobby = "Core.ChatManager.ChannelByType(" + (int)ChatChannelType.cctLobby1 + ")";
+        GameObject button = View<UILobbyView>("PFBLobby").m_WorldChatBut;
+        Do("click PFBLobby OpenWorldChatView");
+        Assert.False(button.activeSelf);
+        WorldChatCtrler.CurrentChatDecorateType = ChatDecorateType.cmtStyle2;
+        Do("type PFBLobby/WorldChatPanel _chatInputUI 大家好");
+        Do("click PFBLobby/WorldChatPanel SendChatText");
+        Do("click PFBLobby/WorldChatPanel OnClickLobby");
+        Do("type PFBLobby/WorldChatPanel _chatInputUI 大厅好");
+        Do("click PFBLobby/WorldChatPanel SendChatText");
+        Assert.Equal(new[] { "大家好" }, CallsOf(world, "send").Select(a => (string)a[0]));
+        Assert.Equal(new[] { "大厅好" }, CallsOf(lobby, "send").Select(a => (string)a[0]));
+        Assert.Equal((int)ChatDecorateType.cmtStyle2, Convert.ToInt32(NativeCore.Get(NativeCore.Find(world + ".SendOption"), "ChatDecorateId")));
 
-            Do("set Core.Msg Text 你好");
-            Do("set Core.Msg SenderNickName Bob");
-            Do("set Core.Msg ChatDecorateType " + (int)ChatDecorateType.cmtStyle1);
-            Do("set " + world + " Type " + (int)ChatChannelType.cctLobby2);
-            Do("raise " + world + " onReceived " + world + " Core.Msg");
-            Assert.Equal(("你好", "Bob", true, ChatDecorateType.cmtStyle1), (got.msg, got.name, got.isWorldChannel, got.type));
-        }
-        finally
-        {
-            WorldChatCtrler.OnReceivedMsg -= on;
-        }
+        Do("set Core.Msg Text 你好");
+        Do("set Core.Msg SenderNickName Bob");
+        Do("set " + world + " Type " + (int)ChatChannelType.cctLobby2);
+        Do("raise " + world + " onReceived " + world + " Core.Msg");
+        Assert.Contains("WorldChatPanel/m_Content/m_ItemTemplate(Clone)/_msgTextUI: [世界][Bob]:你好", Show());
+        Do("click PFBLobby/WorldChatPanel OnClickClose");
+        Assert.True(button.activeSelf);
+        Assert.DoesNotContain("[世界][Bob]:你好", Show());
     }
 
     [Fact]

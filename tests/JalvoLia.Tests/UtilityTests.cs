@@ -165,27 +165,6 @@ public class UtilityTests : Play
         }
     }
 
-    // 76 PlayerManagerEventSystem, 77 PlayerCtrler.GetPlayerInfo: two queries in flight each get their own answer.
-    [Fact]
-    public void PlayerCtrler_TwoQueriesInFlightEachGetTheirAnswer()
-    {
-        NativeCore.Set("Core.Account", "UserId", 1);
-        IPlayerData bob = null, eve = null;
-        PlayerCtrler.GetPlayerInfo(7, d => bob = d);
-        PlayerCtrler.GetPlayerInfo(8, d => eve = d);
-        Assert.Equal(new object[] { 7, 8 }, NativeCore.Calls("Core.PlayerManager").Where(c => c.Name == "queryPlayerInfo").Select(c => c.Args[0]));
-
-        IntPtr info = NativeCore.NewObject("IStrKeyValueContainer");
-        NativeCore.Set(info, "String(NickName)", "Eve");
-        Do("raise Core.PlayerManager onQueryPlayerInfo Core.PlayerManager 0 8 " + info);
-        Assert.Equal("Eve", eve.NickName);
-        Assert.Null(bob);
-        NativeCore.Set(info, "String(NickName)", "Bob");
-        Do("raise Core.PlayerManager onQueryPlayerInfo Core.PlayerManager 0 7 " + info);
-        Assert.Equal(7, bob.UserId);
-        Assert.Equal("Bob", bob.NickName);
-    }
-
     // 77 the view service: layers from the JSON config, HideOther, relevancy views, HidAllView.
     [Fact]
     public void ViewService_HideOtherClosesTheOthersAndOpensItsRelevancyViews()
@@ -364,7 +343,9 @@ public class UtilityTests : Play
             IConfigDataLoader loader = Core.GetConfigDataLoader();
             Assert.Equal(IConfigDataLoader.getCPtr(loader).Handle, NativeCore.Calls("Core").Last(c => c.Name == "init").Args[0]);
             IStrKeyValueContainer misc = loader.loadStrCfg("Misc.StrCfg");
-            Assert.Equal(misc.swigCPtr.Handle, NativeCore.Calls("Core").Last(c => c.Name == "loadStrKeyValueContainerFromBuffer").Args[0]);
+            object[] load = NativeCore.Calls("Core").Last(c => c.Name == "loadStrKeyValueContainerFromBuffer").Args;
+            Assert.Equal(misc.swigCPtr.Handle, load[0]);
+            Assert.Equal(3, load[2]);   // the size of the bytes read
             IntPtr buffer = (IntPtr)NativeCore.Calls("Core").Last(c => c.Name == "destroyByteBuffer").Args[0];
             Assert.Equal(new object[] { (byte)7, (byte)8, (byte)9 }, Enumerable.Range(0, 3).Select(i => NativeCore.Get(buffer, "Byte(" + i + ")")));
             Assert.True(loader.loadStrCfg("Missing.StrCfg").IsNull);

@@ -33,6 +33,12 @@ public struct IFight {
   internal static HandleRef getCPtr(IFight obj) {
     return obj.swigCPtr;
   }
+
+  public IFightResult getFightResult() {
+    IntPtr cPtr = JalvoLiaCorePINVOKE.CSharp_IFight_getFightResult(swigCPtr);
+    IFightResult ret = new IFightResult(cPtr, false);
+    return ret;
+  }
 }
 
 }

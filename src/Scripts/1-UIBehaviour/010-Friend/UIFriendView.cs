@@ -111,6 +111,22 @@ public class UIFriendView : UIBasePoolView<UIChatRecordsItem>
         UIViewManager.ShowView("PFBChatView");
     }
 
+    /// <summary>
+    /// 跟踪好友
+    /// </summary>
+    public void OnClickTrack(int userId)
+    {
+        FriendCtrler.Instance.Track(userId);
+    }
+
+    /// <summary>
+    /// 删除好友
+    /// </summary>
+    public void OnClickRemove(int userId)
+    {
+        FriendCtrler.Instance.Remove(userId);
+    }
+
     public void OnClickFriendList()
     {
         ShowPanel(true, false, false);

@@ -83,6 +83,7 @@ public class FightCtrler : IFightSystemListener
     public override void onFightCompleted(IFightSystem pFightSystem, EFightType _FightType)
     {
         m_bFighting = false;
+        FightResultCtrler.GetInstance().RefreshData(pFightSystem.getFightByType(_FightType).getFightResult().getFightData());
         if (m_OnFightComplete != null)
         {
             m_OnFightComplete();

@@ -137,7 +137,7 @@ public class OperationRecord : MonoBehaviour
         form.AddField("opuid", Global.MyUserId);
         form.AddField("level", Global.GetMyLevel());
         form.AddField("itemid", ItemId);
-        form.AddField("modifyfee", FinalMoney);
+        form.AddField("modifyfee", Money);
         WWW getData = new WWW("http://tencentlog.com/stat/report_consume.php", form);
         yield return getData;
     }
@@ -168,7 +168,7 @@ public class OperationRecord : MonoBehaviour
         form.AddField("opuid", Global.MyUserId);
         form.AddField("level", Global.GetMyLevel());
         form.AddField("itemid", ItemId);
-        form.AddField("modifyfee", FinalMoney);
+        form.AddField("modifyfee", Money * 10);
         WWW getData = new WWW("http://tencentlog.com/stat/report_recharge.php",form);
         yield return getData;
     }

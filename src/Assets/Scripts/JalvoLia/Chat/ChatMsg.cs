@@ -180,7 +180,6 @@ namespace JalvoLia.Chat
 
         public void setIsNotice(bool IsNotice)
         {
-            _isNotice = IsNotice;
         }
 
         public void setRoomId(int RoomId)

@@ -75,7 +75,7 @@ public class UILoginView : UICustomView
     public void OnClickRegistAccountBtn()
     {
         Waiting.Show();
-        LoginCtrler.GetInstance().RegistAccount(m_edtRegistAccount.text, m_edtRegistPassword.text, RedirectCtrler.GetInstance().CurrentServer.Name);
+        LoginCtrler.GetInstance().RegistAccount(m_edtRegistAccount.text, m_edtRegistPassword.text, m_labServerName.text);
     }
 
     public void OnClickCancelRegist()
@@ -87,7 +87,7 @@ public class UILoginView : UICustomView
     public void OnClickLogin()
     {
         Waiting.Show();
-        LoginCtrler.GetInstance().Login(m_edtLoginAccount.text, m_edtLoginPassword.text, m_Validate, RedirectCtrler.GetInstance().CurrentServer.Name);
+        LoginCtrler.GetInstance().Login(m_edtLoginAccount.text, m_edtLoginPassword.text, m_Validate, m_labServerName.text);
     }
 
     // Use this for initialization

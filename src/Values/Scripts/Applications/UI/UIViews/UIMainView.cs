@@ -44,6 +44,7 @@ public class UIMainView : JalvoLia.JalvoLiaBehaviour
         {
             if (AppUpgraderCtrler.GetInstance().NeedUpgrade)
             {
+                UIViewManager.HidView("PFBUpgradeView");
                 UIViewManager.ShowView("PFBUpgradeView");
             }
             else if (GameBillboard.Visible && GameBillboard.IsNewest)

@@ -109,11 +109,6 @@ public static class ChatManager
         }
     }
 
-    /// <summary>
-    /// 每个频道保留的最大消息数
-    /// </summary>
-    private const int MAX_MSG_COUNT = 50;
-
     private static ManagerListener _managerListener = null;
     private static ChannelListener _channelListener = null;
     private static int _nextChanneId = 0;
@@ -319,10 +314,6 @@ public static class ChatManager
         ChatChannelType type = ctrler.Type;
 
         ctrler.Msgs.Add(msg);
-        if (ctrler.Msgs.Count > MAX_MSG_COUNT)
-        {
-            ctrler.Msgs.RemoveAt(0);
-        }
 
         if (OnReceivedMsg != null)
         {

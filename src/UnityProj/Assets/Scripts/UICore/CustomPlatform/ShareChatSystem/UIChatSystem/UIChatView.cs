@@ -52,7 +52,7 @@ public class UIChatView : UIBaseView
 
     protected override void DoOpenStart()
     {
-        base.DoOpenStart();
+        base.DoOpenComplete();
 
         _channeId = ChatManager.CurrentChanneId;
 
