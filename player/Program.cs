@@ -1,7 +1,6 @@
 // The start: plays the Unity player's part. Builds the first scene, runs frames until Application.Quit
 // or the end of its input, and reads the player's commands from standard input (see README).
 using System;
-using System.IO;
 using UnityEngine;
 
 public static class Program

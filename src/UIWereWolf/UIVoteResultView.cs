@@ -33,14 +33,10 @@ public class UIVoteResultView : UIBaseView
 
     public void OnStateChange(CCtrlerReferee pRefereeCtrler, int Id)
     {
-        if (Id == JalvoLiaCore.WEREWOLF_FIGHT_STATE_VOTE_RESULT
-            || Id == JalvoLiaCore.WEREWOLF_FIGHT_STATE_VOTE_PK_RESULT
-            || Id == JalvoLiaCore.WEREWOLF_FIGHT_STATE_VOTE_FINAL_RESULT
-            || Id == JalvoLiaCore.WEREWOLF_FIGHT_STATE_SHOT_AFTER_VOTE)
-        {
-
-        }
-        else
+        if (Id != JalvoLiaCore.WEREWOLF_FIGHT_STATE_VOTE_RESULT
+            && Id != JalvoLiaCore.WEREWOLF_FIGHT_STATE_VOTE_PK_RESULT
+            && Id != JalvoLiaCore.WEREWOLF_FIGHT_STATE_VOTE_FINAL_RESULT
+            && Id != JalvoLiaCore.WEREWOLF_FIGHT_STATE_SHOT_AFTER_VOTE)
         {
             UIViewManager.HidView("PFBVoteResultView");
         }

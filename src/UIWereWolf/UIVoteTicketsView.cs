@@ -40,15 +40,11 @@ public class UIVoteTicketsView : UIBasePoolView<UIVoteCampaigner>
             return;
         }
 
-        if (Id == JalvoLiaCore.WEREWOLF_FIGHT_STATE_VOTE_RESULT
-            || Id == JalvoLiaCore.WEREWOLF_FIGHT_STATE_VOTE_PK_RESULT
-            || Id == JalvoLiaCore.WEREWOLF_FIGHT_STATE_VOTE_FINAL_RESULT
-            || Id == JalvoLiaCore.WEREWOLF_FIGHT_STATE_RUN_FOR_SHERIFF_RESULT
-            || Id == JalvoLiaCore.WEREWOLF_FIGHT_STATE_RUN_FOR_SHERIFF_RESULT_PK)
-        {
-
-        }
-        else
+        if (Id != JalvoLiaCore.WEREWOLF_FIGHT_STATE_VOTE_RESULT
+            && Id != JalvoLiaCore.WEREWOLF_FIGHT_STATE_VOTE_PK_RESULT
+            && Id != JalvoLiaCore.WEREWOLF_FIGHT_STATE_VOTE_FINAL_RESULT
+            && Id != JalvoLiaCore.WEREWOLF_FIGHT_STATE_RUN_FOR_SHERIFF_RESULT
+            && Id != JalvoLiaCore.WEREWOLF_FIGHT_STATE_RUN_FOR_SHERIFF_RESULT_PK)
         {
             UIViewManager.HidView("PFBVoteTicketsView");
         }

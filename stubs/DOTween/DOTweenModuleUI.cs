@@ -7,12 +7,9 @@ namespace DG.Tweening
     public static class DOTweenModuleUI
     {
         /// <summary>Tweens the anchored position.</summary>
-        public static Tweener DOAnchorPos(this RectTransform target, Vector2 endValue, float duration, bool snapping = false)
+        public static Tweener DOAnchorPos(this RectTransform target, Vector2 endValue, float duration)
         {
-            var t = DOTween.MakeVector2(() => target.anchoredPosition, v => target.anchoredPosition = v, endValue, duration, target);
-            if (snapping)
-                t.snap = v => new Vector2((float)System.Math.Round(v.x), (float)System.Math.Round(v.y));
-            return t;
+            return DOTween.MakeVector2(() => target.anchoredPosition, v => target.anchoredPosition = v, endValue, duration, target);
         }
 
         /// <summary>Tweens the group's alpha.</summary>

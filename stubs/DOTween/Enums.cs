@@ -1,4 +1,4 @@
-// Stand-in for DOTween's enums and delegates (Ease, LoopType, LogBehaviour, RotateMode, TweenCallback, DOGetter/DOSetter).
+// Stand-in for DOTween's enums and delegates (Ease, LoopType, LogBehaviour, TweenCallback, DOGetter/DOSetter).
 using System;
 
 namespace DG.Tweening
@@ -6,17 +6,12 @@ namespace DG.Tweening
     /// <summary>Called by a tween at its start or its completion.</summary>
     public delegate void TweenCallback();
 
-    /// <summary>Ease curves. Unset means the default ease, OutQuad.</summary>
+    /// <summary>Ease curves. Unset means the default ease, out-quad.</summary>
     public enum Ease
     {
         Unset,
-        Linear,
-        InQuad,
-        OutQuad,
-        InOutQuad,
         InBack,
         OutBack,
-        InOutBack,
     }
 
     /// <summary>How a tween plays again after its first loop.</summary>
@@ -30,17 +25,7 @@ namespace DG.Tweening
 
     public enum LogBehaviour
     {
-        Default,
-        Verbose,
         ErrorsOnly,
-    }
-
-    public enum RotateMode
-    {
-        /// <summary>Turns the shortest way to the end angles (each axis within 180 degrees).</summary>
-        Fast,
-        /// <summary>Turns through the angles exactly as given, beyond 360 degrees if asked.</summary>
-        FastBeyond360,
     }
 
     internal static class EaseCurve
@@ -54,12 +39,6 @@ namespace DG.Tweening
             if (t >= 1f) return 1f;
             switch (ease)
             {
-                case Ease.Linear:
-                    return t;
-                case Ease.InQuad:
-                    return t * t;
-                case Ease.InOutQuad:
-                    return t < 0.5f ? 2f * t * t : 1f - 2f * (1f - t) * (1f - t);
                 case Ease.InBack:
                     return t * t * ((Overshoot + 1f) * t - Overshoot);
                 case Ease.OutBack:
@@ -67,18 +46,7 @@ namespace DG.Tweening
                     float u = t - 1f;
                     return u * u * ((Overshoot + 1f) * u + Overshoot) + 1f;
                 }
-                case Ease.InOutBack:
-                {
-                    float s = Overshoot * 1.525f;
-                    if (t < 0.5f)
-                    {
-                        float u = 2f * t;
-                        return 0.5f * (u * u * ((s + 1f) * u - s));
-                    }
-                    float v = 2f * t - 2f;
-                    return 0.5f * (v * v * ((s + 1f) * v + s) + 2f);
-                }
-                default: // Unset, OutQuad
+                default: // Unset: out-quad
                     return 1f - (1f - t) * (1f - t);
             }
         }

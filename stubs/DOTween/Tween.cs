@@ -43,6 +43,12 @@ namespace DG.Tweening
             get { return loops < 0 ? float.PositiveInfinity : LoopDuration * loops; }
         }
 
+        /// <summary>Length on a sequence's timeline: all loops, or one loop for a tween that loops for ever.</summary>
+        internal float TimelineDuration
+        {
+            get { return loops < 0 ? LoopDuration : FullDuration; }
+        }
+
         internal bool TargetLost
         {
             get { return hasTarget && target == null; }
@@ -147,8 +153,6 @@ namespace DG.Tweening
 
         /// <summary>Turns the given end into the one to reach from the start (e.g. shortest rotation).</summary>
         internal Func<T, T, T> resolveEnd;
-        /// <summary>Rounds each value written (snapping).</summary>
-        internal Func<T, T> snap;
 
         T startValue;
         T resolvedEnd;
@@ -185,10 +189,7 @@ namespace DG.Tweening
             if (TargetLost)
                 return;
             float t = duration > 0f ? loopTime / duration : 1f;
-            T value = lerp(startValue, resolvedEnd, EaseCurve.Evaluate(easeType, t));
-            if (snap != null)
-                value = snap(value);
-            setter(value);
+            setter(lerp(startValue, resolvedEnd, EaseCurve.Evaluate(easeType, t)));
         }
     }
 
@@ -207,7 +208,6 @@ namespace DG.Tweening
 
         internal Sequence()
         {
-            easeType = Ease.Linear;
         }
 
         internal override float LoopDuration
@@ -223,7 +223,7 @@ namespace DG.Tweening
             tween.isPlaying = false;
             items.Add(new Item { At = at, Tween = tween });
             lastStart = at;
-            float childDuration = tween.loops < 0 ? tween.LoopDuration : tween.FullDuration;
+            float childDuration = tween.TimelineDuration;
             if (at + childDuration > duration)
                 duration = at + childDuration;
         }
@@ -244,14 +244,20 @@ namespace DG.Tweening
 
         internal override void ApplyLoopTime(float loopTime)
         {
-            float time = duration > 0f ? duration * EaseCurve.Evaluate(easeType, loopTime / duration) : 0f;
+            // Not eased (the project never sets an ease on a sequence): the time, kept within [0, duration].
+            float time = 0f;
+            if (duration > 0f)
+            {
+                float t = loopTime / duration;
+                time = t <= 0f ? 0f : (t >= 1f ? duration : duration * t);
+            }
             for (int i = 0; i < items.Count; i++)
             {
                 Tween child = items[i].Tween;
                 float local = time - items[i].At;
                 if (!child.active || child.TargetLost || (!child.startupDone && local < 0f))
                     continue;
-                float full = child.loops < 0 ? child.LoopDuration : child.FullDuration;
+                float full = child.TimelineDuration;
                 bool atEnd = local >= full;
                 child.Goto(atEnd ? full : local);
                 if (!atEnd)

@@ -3,20 +3,14 @@ namespace DG.Tweening
 {
     public static class TweenExtensions
     {
-        /// <summary>Stops the tween for good; with complete, first moves it to its end and calls OnComplete.</summary>
-        public static void Kill(this Tween t, bool complete = false)
+        /// <summary>Stops the tween for good, where it is, without calling OnComplete. The project only
+        /// passes complete = false; completing on kill is not implemented.</summary>
+        public static void Kill(this Tween t, bool complete)
         {
             if (t == null || !t.active)
                 return;
             if (t.parent != null)
                 return;   // a tween inside a sequence lives and dies with it
-            if (complete && t.loops >= 0)
-            {
-                t.Goto(t.FullDuration);
-                if (t.active)
-                    t.CompleteAndKill();
-                return;
-            }
             t.KillNow();
         }
 
@@ -26,12 +20,12 @@ namespace DG.Tweening
             return t != null && t.active && t.isPlaying && !t.isComplete;
         }
 
-        /// <summary>Length in seconds; with loops it is infinite for a tween that loops for ever.</summary>
-        public static float Duration(this Tween t, bool includeLoops = true)
+        /// <summary>Length in seconds, loops included: infinite for a tween that loops for ever.</summary>
+        public static float Duration(this Tween t)
         {
             if (t == null)
                 return 0f;
-            return includeLoops ? t.FullDuration : t.LoopDuration;
+            return t.FullDuration;
         }
     }
 }

@@ -27,7 +27,7 @@ namespace DG.Tweening
         }
 
         /// <summary>Plays the tween loops times (-1: for ever).</summary>
-        public static T SetLoops<T>(this T t, int loops, LoopType loopType = LoopType.Restart) where T : Tween
+        public static T SetLoops<T>(this T t, int loops, LoopType loopType) where T : Tween
         {
             if (t != null && !t.startupDone)
             {
@@ -38,10 +38,10 @@ namespace DG.Tweening
         }
 
         /// <summary>The end value is taken as an offset from the start value.</summary>
-        public static T SetRelative<T>(this T t, bool isRelative = true) where T : Tween
+        public static T SetRelative<T>(this T t) where T : Tween
         {
             if (t != null && !t.startupDone)
-                t.isRelative = isRelative;
+                t.isRelative = true;
             return t;
         }
 

@@ -4,20 +4,16 @@ using System;
 namespace GVoiceSDK
 {
     /// <summary>
-    /// The voice engine: joins and quits rooms, switches the mic and the speaker.
-    /// A join is reported on the next Poll(). With no server, this engine is the only member of
+    /// The voice engine: joins and quits rooms; the mic and speaker switches are accepted and change
+    /// nothing (no device). A join is reported on the next Poll(). With no server, this engine is the only member of
     /// every room it joins (member id 1), no other member ever speaks, and the mic level is 0.
     /// </summary>
     public class VoiceEngine
     {
-        public const int Success = 0;
-        public const int MemberId = 1;
+        private const int Success = 0;
+        private const int MemberId = 1;
 
-        private string m_OpenId = string.Empty;
-        private string m_Room = string.Empty;
         private string m_JoiningRoom = string.Empty;
-        private bool m_MicOpen;
-        private bool m_SpeakerOpen;
 
         /// <summary>Raised by Poll() when a join completes: (room name, member id).</summary>
         public event Action<string, int> OnJoinRoomComplete;
@@ -27,7 +23,6 @@ namespace GVoiceSDK
 
         public int Init(string openId)
         {
-            m_OpenId = openId;
             return Success;
         }
 
@@ -43,36 +38,26 @@ namespace GVoiceSDK
             {
                 m_JoiningRoom = string.Empty;
             }
-            if (m_Room == roomName)
-            {
-                m_Room = string.Empty;
-                m_MicOpen = false;
-                m_SpeakerOpen = false;
-            }
             return Success;
         }
 
         public int OpenMic()
         {
-            m_MicOpen = true;
             return Success;
         }
 
         public int CloseMic()
         {
-            m_MicOpen = false;
             return Success;
         }
 
         public int OpenSpeaker()
         {
-            m_SpeakerOpen = true;
             return Success;
         }
 
         public int CloseSpeaker()
         {
-            m_SpeakerOpen = false;
             return Success;
         }
 
@@ -88,11 +73,11 @@ namespace GVoiceSDK
             {
                 return;
             }
-            m_Room = m_JoiningRoom;
+            string room = m_JoiningRoom;
             m_JoiningRoom = string.Empty;
             if (OnJoinRoomComplete != null)
             {
-                OnJoinRoomComplete(m_Room, MemberId);
+                OnJoinRoomComplete(room, MemberId);
             }
         }
     }

@@ -13,7 +13,6 @@
 //   add/create  add an item (the object passed in, a new object, or the plain value) to the object's items,
 //        keyed by the first non-object argument (getOrAdd finds it by that key, or an item added without one by its Name); remove/destroy drop it; clear empties; count counts
 //        (a kept "XCount" value wins); iterator calls the visitor's onAccept for each item and keyed value.
-//   addnum/decnum  addX(keys.., n) / decX add to (subtract from) the number kept under X(keys..).
 //   const  module constants: a kept value, else a child object, for an int its place in its group as declared
 //        (ErrorCode_Success 0, ErrorCode_Undefined 1, ...), or (for a string) the constant's own name.
 //   load   copy(src) / loadFromString(text) on a container (recorded): it takes the values, items and children of
@@ -182,8 +181,6 @@ public static partial class NativeCore {
       case "set": if (a.Length > 0) SetValue(o, Key(key, a.Take(a.Length - 1)), a[a.Length - 1]); break;
       case "reg": if (FirstHandle(a) is IntPtr l1 && !o.Listeners.Contains(l1)) o.Listeners.Add(l1); break;
       case "unreg": if (FirstHandle(a) is IntPtr l2) o.Listeners.Remove(l2); break;
-      case "listenable": if (O(FirstHandle(a)) is Obj t1 && !t1.Listeners.Contains(o.H)) t1.Listeners.Add(o.H); break;
-      case "unlistenable": if (O(FirstHandle(a)) is Obj t2) t2.Listeners.Remove(o.H); break;
       case "iter": if (O(a.LastOrDefault(v => v is IntPtr)) is Obj vis) Visit(o, vis); return true;
       case "count":
         return TryValue(o, key + "Count", rt, out var c) ? c : Of(o, key).Count + (key == "" ? KeyedValues(o).Count() : 0);
@@ -211,15 +208,6 @@ public static partial class NativeCore {
         return rt == typeof(IntPtr) ? item : rt == typeof(bool) ? true : null;
       }
       default:
-        if (op.StartsWith("addnum:", StringComparison.Ordinal) || op.StartsWith("decnum:", StringComparison.Ordinal)) {
-          Record(o, member, a);
-          int nk = int.Parse(op.Substring(7), Inv);
-          string k = Key(key, a.Take(nk));
-          object amount = a.Length > nk ? a[nk] : 1;
-          double v = ToDouble(Raw(o, k)) + (op[0] == 'a' ? 1 : -1) * ToDouble(amount);
-          o.Values[k] = To(v, amount.GetType());
-          return v;
-        }
         Record(o, member, a);
         if ((member == "copy" || member == "loadFromString") && a.Length == 1 && O(member == "copy" ? a[0] : To(a[0], typeof(IntPtr))) is Obj src && src != o) Load(o, src);
         string ck = Key(member, a);
@@ -261,8 +249,7 @@ public static partial class NativeCore {
     v = Norm(v);
     if (v is IntPtr h && O(h) is Obj held) held.Held = true;
     o.Values[k] = v;
-    if (k == "Active" && timers.Contains(o.H))  // (re)activating a timer restarts its interval
-      o.Values["Elapse"] = ToBool(v) && ToBool(Raw(o, "Immediately")) ? ToDouble(Raw(o, "Interval")) : 0.0;
+    if (k == "Active" && timers.Contains(o.H)) o.Values["Elapse"] = 0.0;  // (re)activating a timer restarts its interval
   }
 
   static object Remove(Obj o, string kind, object[] a, Type rt) {
@@ -323,7 +310,6 @@ public static partial class NativeCore {
       double el = ToDouble(Raw(t, "Elapse")) + dt * 1000;
       t.Values["Elapse"] = el >= iv ? el % iv : el;
       if (el < iv) continue;
-      t.Values["TickCount"] = (int)ToDouble(Raw(t, "TickCount")) + 1;
       Raise(h, "onTimer", h);
     }
   }

@@ -23,16 +23,14 @@ public class JsonData : IJsonWrapper
         return node == null ? null : new JsonData(node);
     }
 
-    /// <summary>Number of items of an array, or of properties of an object.</summary>
+    /// <summary>Number of items of an array.</summary>
     public int Count
     {
         get
         {
             if (node is JsonArray array)
                 return array.Count;
-            if (node is JsonObject obj)
-                return obj.Count;
-            throw new InvalidOperationException("Instance of JsonData is not a list or a dictionary");
+            throw new InvalidOperationException("Instance of JsonData is not a list");
         }
     }
 
@@ -49,25 +47,14 @@ public class JsonData : IJsonWrapper
         }
     }
 
-    /// <summary>The item of an array, or the index-th property of an object (in file order).</summary>
+    /// <summary>The item of an array.</summary>
     public JsonData this[int index]
     {
         get
         {
             if (node is JsonArray array)
                 return Wrap(array[index]);
-            if (node is JsonObject obj)
-            {
-                if (index < 0 || index >= obj.Count)
-                    throw new ArgumentOutOfRangeException(nameof(index));
-                int i = 0;
-                foreach (KeyValuePair<string, JsonNode> pair in obj)
-                {
-                    if (i++ == index)
-                        return Wrap(pair.Value);
-                }
-            }
-            throw new InvalidOperationException("Instance of JsonData is not a list or a dictionary");
+            throw new InvalidOperationException("Instance of JsonData is not a list");
         }
     }
 
@@ -86,13 +73,5 @@ public class JsonData : IJsonWrapper
             && value.TryGetValue(out int result))
             return result;
         throw new InvalidCastException("Instance of JsonData doesn't hold an int");
-    }
-
-    /// <summary>A string's text, a number or bool as written, or the JSON text of an object or array.</summary>
-    public override string ToString()
-    {
-        if (node is JsonValue value && value.GetValueKind() == JsonValueKind.String)
-            return value.GetValue<string>();
-        return node.ToJsonString();
     }
 }

@@ -1,22 +1,15 @@
 // Stand-in for the Spine runtime's AnimationState, TrackEntry and Event: the animation events, without skeleton data.
 namespace Spine
 {
-    /// <summary>An animation set on a track, known here by its name.</summary>
+    /// <summary>An animation set on a track, known here by whether it loops.</summary>
     public class TrackEntry
     {
-        internal readonly string Name;
         internal readonly bool Loop;
         internal bool Completed;
 
-        internal TrackEntry(string name, bool loop)
+        internal TrackEntry(bool loop)
         {
-            Name = name;
             Loop = loop;
-        }
-
-        public override string ToString()
-        {
-            return Name;
         }
     }
 
@@ -43,10 +36,10 @@ namespace Spine
 
         TrackEntry current;
 
-        internal void Play(string name, bool loop)
+        internal void Play(bool loop)
         {
             TrackEntry previous = current;
-            current = new TrackEntry(name, loop);
+            current = new TrackEntry(loop);
             if (previous != null && End != null) End(previous);
             if (Start != null) Start(current);
         }

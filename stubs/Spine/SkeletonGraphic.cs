@@ -35,7 +35,7 @@ namespace Spine.Unity
             {
                 playback.AppliedAnimation = startingAnimation;
                 playback.AppliedLoop = startingLoop;
-                playback.State.Play(startingAnimation, startingLoop);
+                playback.State.Play(startingLoop);
             }
             playback.State.Update();
         }

@@ -64,14 +64,10 @@ namespace UnityEngine
     public sealed class Time
     {
         static double s_Time;
-        static double s_Realtime;
-        static double s_LevelLoadTime;
 
         internal static void Reset()
         {
             s_Time = 0;
-            s_Realtime = 0;
-            s_LevelLoadTime = 0;
             deltaTime = 0f;
         }
 
@@ -79,12 +75,6 @@ namespace UnityEngine
         {
             deltaTime = dt;
             s_Time += deltaTime;
-            s_Realtime += dt;
-        }
-
-        internal static void OnLevelLoaded()
-        {
-            s_LevelLoadTime = s_Time;
         }
 
         public static float time
@@ -94,9 +84,10 @@ namespace UnityEngine
 
         public static float deltaTime { get; private set; }
 
+        // No pause nor time scale here: real time is game time.
         public static float realtimeSinceStartup
         {
-            get { return (float)s_Realtime; }
+            get { return (float)s_Time; }
         }
 
     }
@@ -111,20 +102,24 @@ namespace UnityEngine
         public const int NeverSleep = -1;
     }
 
-    // A fixed screen, 1280x720 unless the player sets another size.
+    // A fixed screen, 1280x720.
     public sealed class Screen
     {
         internal static void Reset()
         {
-            width = 1280;
-            height = 720;
             orientation = ScreenOrientation.LandscapeLeft;
             sleepTimeout = 0;
         }
 
-        public static int width { get; set; } = 1280;
+        public static int width
+        {
+            get { return 1280; }
+        }
 
-        public static int height { get; set; } = 720;
+        public static int height
+        {
+            get { return 720; }
+        }
 
         public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
 
@@ -161,7 +156,6 @@ namespace UnityEngine
                     string key = Unescape(parts[1]);
                     string value = Unescape(parts[2]);
                     if (parts[0] == "i" && int.TryParse(value, out int i)) s_Values[key] = i;
-                    else if (parts[0] == "f" && float.TryParse(value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float f)) s_Values[key] = f;
                     else if (parts[0] == "s") s_Values[key] = value;
                 }
                 return s_Values;
@@ -225,9 +219,8 @@ namespace UnityEngine
             StringBuilder sb = new StringBuilder();
             foreach (KeyValuePair<string, object> pair in s_Values)
             {
-                string type = pair.Value is int ? "i" : pair.Value is float ? "f" : "s";
-                string value = pair.Value is float f ? f.ToString("R", System.Globalization.CultureInfo.InvariantCulture) : pair.Value.ToString();
-                sb.Append(type).Append('\t').Append(Escape(pair.Key)).Append('\t').Append(Escape(value)).Append('\n');
+                string type = pair.Value is int ? "i" : "s";
+                sb.Append(type).Append('\t').Append(Escape(pair.Key)).Append('\t').Append(Escape(pair.Value.ToString())).Append('\n');
             }
             Directory.CreateDirectory(Engine.PersistentDataPath);
             File.WriteAllText(FilePath, sb.ToString(), new UTF8Encoding(false));
@@ -273,16 +266,20 @@ namespace UnityEngine
         public TouchPhase phase { get; set; }
     }
 
-    // No device: nothing is pressed, no touch, axes at 0; Engine.PressKey makes a key down for one frame.
+    // No device: nothing is pressed, no touch, axes at 0; Engine.PressKey makes a key down for one frame and up in the next.
     public sealed class Input
     {
-        static readonly HashSet<KeyCode> s_Next = new HashSet<KeyCode>();
-        static readonly HashSet<KeyCode> s_Down = new HashSet<KeyCode>();
+        static readonly HashSet<KeyCode> s_Next = new HashSet<KeyCode>();   // pressed: down in the next frame
+        static readonly HashSet<KeyCode> s_Down = new HashSet<KeyCode>();   // down in this frame
+        static readonly HashSet<KeyCode> s_Last = new HashSet<KeyCode>();   // down in the last frame run
+        static readonly HashSet<KeyCode> s_Up = new HashSet<KeyCode>();     // down in the previous frame: up in this one
 
         internal static void Reset()
         {
             s_Next.Clear();
             s_Down.Clear();
+            s_Last.Clear();
+            s_Up.Clear();
         }
 
         internal static void Press(KeyCode key)
@@ -292,6 +289,8 @@ namespace UnityEngine
 
         internal static void BeginFrame()
         {
+            s_Up.Clear();
+            s_Up.UnionWith(s_Last);
             s_Down.Clear();
             s_Down.UnionWith(s_Next);
             s_Next.Clear();
@@ -299,7 +298,10 @@ namespace UnityEngine
 
         internal static void EndFrame()
         {
+            s_Last.Clear();
+            s_Last.UnionWith(s_Down);
             s_Down.Clear();
+            s_Up.Clear();
         }
 
         public static bool GetKey(KeyCode key)
@@ -314,7 +316,7 @@ namespace UnityEngine
 
         public static bool GetKeyUp(KeyCode key)
         {
-            return false;
+            return s_Up.Contains(key);
         }
 
         public static bool GetMouseButton(int button)

@@ -6,13 +6,6 @@ namespace UnityEngine
     public enum QueueMode
     {
         CompleteOthers = 0,
-        PlayNow = 2,
-    }
-
-    public enum PlayMode
-    {
-        StopSameLayer = 0,
-        StopAll = 4,
     }
 
     public sealed class AnimationClip : Object
@@ -88,7 +81,7 @@ namespace UnityEngine
             Play(animation);
         }
 
-        public AnimationState CrossFadeQueued(string animation, float fadeLength = 0.3f, QueueMode queue = QueueMode.CompleteOthers, PlayMode mode = PlayMode.StopSameLayer)
+        public AnimationState CrossFadeQueued(string animation, float fadeLength = 0.3f, QueueMode queue = QueueMode.CompleteOthers)
         {
             AnimationState s = this[animation];
             if (s != null && !isPlaying) Play(animation);
@@ -144,7 +137,6 @@ namespace UnityEngine
     {
         None = 0,
         Hard = 1,
-        Soft = 2,
     }
 
     public sealed class Light : Behaviour

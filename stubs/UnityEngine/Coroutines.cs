@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: coroutines, yield instructions and MonoBehaviour.Invoke timers.
+// Stand-in for the Unity engine: coroutines (a yield waits a frame, a CustomYieldInstruction such as WWW until done) and MonoBehaviour.Invoke timers.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,20 +7,6 @@ using System.Reflection;
 namespace UnityEngine
 {
     public class YieldInstruction
-    {
-    }
-
-    public sealed class WaitForSeconds : YieldInstruction
-    {
-        internal readonly float m_Seconds;
-
-        public WaitForSeconds(float seconds)
-        {
-            m_Seconds = seconds;
-        }
-    }
-
-    public sealed class WaitForEndOfFrame : YieldInstruction
     {
     }
 
@@ -51,9 +37,7 @@ namespace UnityEngine
     {
         internal readonly MonoBehaviour m_Owner;
         internal readonly IEnumerator m_Routine;
-        internal readonly Stack<IEnumerator> m_Stack = new Stack<IEnumerator>();
         internal object m_Wait;             // what the routine yielded last
-        internal float m_WaitUntil;         // for WaitForSeconds
         internal int m_WaitFrame;           // resume no earlier than this frame
         internal bool m_Done;
 
@@ -61,74 +45,50 @@ namespace UnityEngine
         {
             m_Owner = owner;
             m_Routine = routine;
-            m_Stack.Push(routine);
         }
 
         internal void Finish()
         {
             m_Done = true;
-            m_Stack.Clear();
         }
 
-        internal bool IsDue(bool endOfFrame)
+        internal bool IsDue()
         {
             if (m_Done) return false;
-            object w = m_Wait;
-            if (w is WaitForEndOfFrame) return endOfFrame && Engine.FrameCount >= m_WaitFrame;
-            if (endOfFrame) return false;
             if (Engine.FrameCount < m_WaitFrame) return false;
-            if (w is WaitForSeconds) return Time.time + 1e-4f >= m_WaitUntil;
-            if (w is Coroutine c) return c.m_Done;
-            if (w is CustomYieldInstruction cy) return !cy.keepWaiting;
+            if (m_Wait is CustomYieldInstruction cy) return !cy.keepWaiting;
             return true;
         }
 
         // Runs the routine until its next yield (or its end).
         internal void Step()
         {
-            while (!m_Done)
+            if (m_Done) return;
+            if (m_Owner == null || m_Owner.m_Destroyed)
             {
-                if (m_Stack.Count == 0)
-                {
-                    Finish();
-                    return;
-                }
-                if (m_Owner == null || m_Owner.m_Destroyed)
-                {
-                    Finish();
-                    return;
-                }
-                IEnumerator top = m_Stack.Peek();
-                bool moved;
-                try
-                {
-                    moved = top.MoveNext();
-                }
-                catch (Exception e)
-                {
-                    Finish();
-                    Engine.ReportException(e);
-                    return;
-                }
-                if (m_Done) return;
-                if (!moved)
-                {
-                    m_Stack.Pop();
-                    continue;
-                }
-                object y = top.Current;
-                if (y is IEnumerator nested && !(y is CustomYieldInstruction))
-                {
-                    m_Stack.Push(nested);
-                    continue;
-                }
-                m_Wait = y;
-                // Resumed on a later frame; WaitForEndOfFrame at the end of this one (or of the next, if yielded outside a frame).
-                m_WaitFrame = Engine.FrameCount + 1;
-                if (y is WaitForEndOfFrame && Engine.InFrame) m_WaitFrame = Engine.FrameCount;
-                if (y is WaitForSeconds ws) m_WaitUntil = Time.time + ws.m_Seconds;
+                Finish();
                 return;
             }
+            bool moved;
+            try
+            {
+                moved = m_Routine.MoveNext();
+            }
+            catch (Exception e)
+            {
+                Finish();
+                Engine.ReportException(e);
+                return;
+            }
+            if (m_Done) return;
+            if (!moved)
+            {
+                Finish();
+                return;
+            }
+            m_Wait = m_Routine.Current;
+            // Resumed on a later frame.
+            m_WaitFrame = Engine.FrameCount + 1;
         }
     }
 
@@ -183,7 +143,7 @@ namespace UnityEngine
             }
         }
 
-        internal static void RunCoroutines(bool endOfFrame)
+        internal static void RunCoroutines()
         {
             foreach (Coroutine c in s_Coroutines.ToArray())
             {
@@ -192,7 +152,7 @@ namespace UnityEngine
                     c.Finish();
                     continue;
                 }
-                if (c.IsDue(endOfFrame)) c.Step();
+                if (c.IsDue()) c.Step();
             }
             s_Coroutines.RemoveAll(c => c.m_Done);
         }

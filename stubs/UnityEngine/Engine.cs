@@ -8,22 +8,18 @@ using System.Runtime.CompilerServices;
 
 namespace UnityEngine
 {
-    // Not a Unity API: what the Unity player does (scene loading, the frame loop), for the player and the tests.
+    // Not a Unity API: what the Unity player does (building the scene, the frame loop), for the player and the tests.
     public static partial class Engine
     {
         internal static readonly List<GameObject> s_GameObjects = new List<GameObject>();
         internal static readonly List<Component> s_Components = new List<Component>();
         internal static int s_Suspend;          // > 0 while the engine builds objects itself (copies, prefabs): no messages
         static bool s_Building;                 // between BeginScene and EndScene
-        static bool s_InFrame;
         static int s_FrameCount;
         static bool s_Quitting;
         static readonly List<Object> s_PendingDestroy = new List<Object>();
         static readonly List<KeyValuePair<Object, float>> s_TimedDestroy = new List<KeyValuePair<Object, float>>();
         static readonly List<Exception> s_Exceptions = new List<Exception>();
-        static readonly List<string> s_SceneNames = new List<string>();
-        static string s_PendingScene;
-        static int s_PendingSceneIndex;
         static string s_PersistentDataPath;
         static string s_ResourcesRoot;
 
@@ -42,7 +38,7 @@ namespace UnityEngine
         }
 
         /// <summary>Name of the current scene (Application.loadedLevelName).</summary>
-        public static string SceneName { get; set; } = DefaultSceneName;
+        public static string SceneName { get; } = DefaultSceneName;
 
         public static int FrameCount
         {
@@ -113,15 +109,11 @@ namespace UnityEngine
             s_PendingDestroy.Clear();
             s_TimedDestroy.Clear();
             s_Exceptions.Clear();
-            s_SceneNames.Clear();
-            s_PendingScene = null;
             s_Suspend = 0;
             s_Building = false;
-            s_InFrame = false;
             s_FrameCount = 0;
             s_Quitting = false;
             QuitRequested = false;
-            SceneName = DefaultSceneName;
             Scheduler.Reset();
             Time.Reset();
             Screen.Reset();
@@ -135,10 +127,9 @@ namespace UnityEngine
         }
 
         /// <summary>Objects made and components added until EndScene get no Awake/OnEnable yet (a scene being loaded).</summary>
-        public static void BeginScene(string sceneName = null)
+        public static void BeginScene()
         {
             s_Building = true;
-            if (sceneName != null) SceneName = sceneName;
         }
 
         /// <summary>Awake on every active component in creation order, then OnEnable on each enabled one. Start comes with the next frame.</summary>
@@ -163,11 +154,10 @@ namespace UnityEngine
         }
 
         /// <summary>Advances Time by dt and runs one frame: Start, FixedUpdate, Update, coroutines and invokes, LateUpdate,
-        /// end-of-frame coroutines, then destruction and a pending scene load.</summary>
+        /// then destruction.</summary>
         public static void Frame(float dt = 0.02f)
         {
             if (s_Building) throw new InvalidOperationException("Engine.Frame called between BeginScene and EndScene");
-            s_InFrame = true;
             s_FrameCount++;
             Time.Advance(dt);
             Input.BeginFrame();
@@ -176,30 +166,22 @@ namespace UnityEngine
                 RunStarts();
                 SendToRunning("FixedUpdate");
                 SendToRunning("Update");
-                Scheduler.RunCoroutines(false);
+                Scheduler.RunCoroutines();
                 Scheduler.RunInvokes();
                 SendToRunning("LateUpdate");
-                Scheduler.RunCoroutines(true);
                 ProcessDestroys();
-                ProcessSceneLoad();
                 Compact();
             }
             finally
             {
-                s_InFrame = false;
                 Input.EndFrame();
             }
         }
 
         /// <summary>Runs n frames (fewer if Application.Quit is called).</summary>
-        public static void Frames(int n, float dt = 0.02f)
+        public static void Frames(int n)
         {
-            for (int i = 0; i < n && !QuitRequested; i++) Frame(dt);
-        }
-
-        internal static bool InFrame
-        {
-            get { return s_InFrame; }
+            for (int i = 0; i < n && !QuitRequested; i++) Frame();
         }
 
         /// <summary>Live scene components (or GameObjects) of type T, in creation order; by default only those on active objects.</summary>
@@ -217,7 +199,7 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Makes Input.GetKeyDown/GetKey(key) true during the next frame.</summary>
+        /// <summary>Makes Input.GetKeyDown/GetKey(key) true during the next frame, and Input.GetKeyUp(key) in the frame after.</summary>
         public static void PressKey(KeyCode key)
         {
             Input.Press(key);
@@ -365,12 +347,12 @@ namespace UnityEngine
             }
         }
 
-        internal static void SendToAll(string message, params object[] args)
+        internal static void SendToAll(string message)
         {
             foreach (Component c in s_Components.ToArray())
             {
                 if (c is MonoBehaviour mb && !mb.m_Destroyed && IsRunnable(mb.m_GameObject))
-                    Messages.Send(mb, message, args);
+                    Messages.Send(mb, message);
             }
         }
 
@@ -421,11 +403,11 @@ namespace UnityEngine
             {
                 Object[] batch = s_PendingDestroy.ToArray();
                 s_PendingDestroy.Clear();
-                foreach (Object o in batch) DestroyNow(o, false);
+                foreach (Object o in batch) DestroyNow(o);
             }
         }
 
-        internal static void DestroyNow(Object obj, bool immediate)
+        internal static void DestroyNow(Object obj)
         {
             if (Object.IsNull(obj)) return;
             if (obj is GameObject go)
@@ -525,7 +507,7 @@ namespace UnityEngine
             s_Components.RemoveAll(c => c.m_Destroyed);
         }
 
-        // ---- application and scenes ----
+        // ---- application ----
 
         internal static void RequestQuit()
         {
@@ -534,44 +516,6 @@ namespace UnityEngine
             s_Quitting = true;
             SendToAll("OnApplicationQuit");
             PlayerPrefs.Save();
-        }
-
-        internal static void RequestSceneLoad(string name, int index)
-        {
-            if (name == null)
-            {
-                if (s_SceneNames.Count == 0) s_SceneNames.Add(SceneName);
-                name = index >= 0 && index < s_SceneNames.Count ? s_SceneNames[index] : "Scene" + index;
-            }
-            s_PendingScene = name;
-            s_PendingSceneIndex = index;
-        }
-
-        // Unity loads a scene at the end of the frame: what is not DontDestroyOnLoad goes, the rest hears OnLevelWasLoaded.
-        static void ProcessSceneLoad()
-        {
-            if (s_PendingScene == null) return;
-            string name = s_PendingScene;
-            int index = s_PendingSceneIndex;
-            s_PendingScene = null;
-            if (s_SceneNames.Count == 0) s_SceneNames.Add(SceneName);
-            if (index < 0)
-            {
-                index = s_SceneNames.IndexOf(name);
-                if (index < 0)
-                {
-                    s_SceneNames.Add(name);
-                    index = s_SceneNames.Count - 1;
-                }
-            }
-            foreach (GameObject root in new List<GameObject>(RootGameObjects()))
-            {
-                if (!root.m_DontDestroyOnLoad) DestroyNow(root, true);
-            }
-            SceneName = name;
-            Time.OnLevelLoaded();
-            SendToAll("OnLevelWasLoaded", index);
-            Compact();
         }
     }
 

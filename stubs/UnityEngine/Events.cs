@@ -27,13 +27,13 @@ namespace UnityEngine.Events
 
         // Instantiate's copy: the same kind of event with the same listeners; a listener on an object of the copied
         // hierarchy is pointed at that object's copy (remap), as Unity does for the calls wired in the editor.
-        internal UnityEventBase CopyWithListeners(Func<object, object> remap = null)
+        internal UnityEventBase CopyWithListeners(Func<object, object> remap)
         {
             UnityEventBase copy = (UnityEventBase)MemberwiseClone();
             copy.m_Calls = new List<Delegate>();
             foreach (Delegate d in m_Calls)
             {
-                object target = remap == null || d.Target == null ? d.Target : remap(d.Target);
+                object target = d.Target == null ? null : remap(d.Target);
                 copy.m_Calls.Add(target == d.Target || d.GetInvocationList().Length != 1 ? d : Delegate.CreateDelegate(d.GetType(), target, d.Method));
             }
             return copy;
@@ -148,7 +148,6 @@ namespace UnityEngine.EventSystems
         public static EventSystem current
         {
             get { return s_Current; }
-            set { s_Current = value; }
         }
 
         public GameObject currentSelectedGameObject

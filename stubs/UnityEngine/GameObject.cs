@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: GameObject (components, activation, lookup by name, path and tag, SendMessage).
+// Stand-in for the Unity engine: GameObject (components, activation, lookup by name and tag, SendMessage).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -17,7 +17,6 @@ namespace UnityEngine
         internal Transform m_Transform;
         internal bool m_ActiveSelf = true;
         internal bool m_IsAsset;            // a prefab (root of an asset hierarchy): outside the scene
-        internal bool m_DontDestroyOnLoad;
 
         public GameObject(string name)
         {
@@ -62,12 +61,7 @@ namespace UnityEngine
         // A prefab and everything under it are assets: they run no messages and are not found in the scene.
         internal bool IsAsset
         {
-            get
-            {
-                Transform t = m_Transform;
-                while (t.m_Parent != null) t = t.m_Parent;
-                return t.m_GameObject.m_IsAsset;
-            }
+            get { return m_Transform.root.m_GameObject.m_IsAsset; }
         }
 
         internal bool InScene
@@ -106,10 +100,8 @@ namespace UnityEngine
             {
                 foreach (RequireComponent req in componentType.GetCustomAttributes(typeof(RequireComponent), true))
                 {
-                    foreach (Type rt in new[] { req.m_Type0, req.m_Type1, req.m_Type2 })
-                    {
-                        if (rt != null && GetComponent(rt) == null) AddComponent(rt);
-                    }
+                    Type rt = req.m_Type0;
+                    if (rt != null && GetComponent(rt) == null) AddComponent(rt);
                 }
                 c = (Component)Engine.CreateInstance(componentType);
                 Attach(c);
@@ -234,24 +226,10 @@ namespace UnityEngine
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
 
-        // By name among the active objects of the scene, or by a path "root/child/child".
+        // By name among the active objects of the scene.
         public static GameObject Find(string name)
         {
             if (string.IsNullOrEmpty(name)) return null;
-            if (name.IndexOf('/') >= 0)
-            {
-                string path = name.TrimStart('/');
-                int slash = path.IndexOf('/');
-                string rootName = slash < 0 ? path : path.Substring(0, slash);
-                foreach (GameObject root in Engine.RootGameObjects())
-                {
-                    if (root.name != rootName || !root.activeInHierarchy) continue;
-                    if (slash < 0) return root;
-                    Transform t = root.transform.Find(path.Substring(slash + 1));
-                    if (t != null && t.gameObject.activeInHierarchy) return t.gameObject;
-                }
-                return null;
-            }
             foreach (GameObject go in Engine.FindLive<GameObject>(false))
             {
                 if (go.name == name) return go;

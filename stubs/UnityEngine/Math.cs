@@ -258,7 +258,6 @@ namespace UnityEngine
                 }
                 return new Vector3(Wrap(ex * Mathf.Rad2Deg), Wrap(ey * Mathf.Rad2Deg), Wrap(ez * Mathf.Rad2Deg));
             }
-            set { this = Euler(value); }
         }
 
         static float Wrap(float degrees)
@@ -426,7 +425,6 @@ namespace UnityEngine
     // UnityEngine.Random over System.Random; seedable through Random.seed, reseeded (0) by Engine.Reset.
     public static class Random
     {
-        static int s_Seed;
         static System.Random s_Random = new System.Random(0);
 
         internal static void Reset()
@@ -436,12 +434,7 @@ namespace UnityEngine
 
         public static int seed
         {
-            get { return s_Seed; }
-            set
-            {
-                s_Seed = value;
-                s_Random = new System.Random(value);
-            }
+            set { s_Random = new System.Random(value); }
         }
 
         // min and max inclusive

@@ -14,7 +14,7 @@ namespace UnityEngine
 
         public Object()
         {
-            m_InstanceId = ++s_NextInstanceId;
+            m_InstanceId = NewInstanceId();
         }
 
         internal static int NewInstanceId()
@@ -75,7 +75,7 @@ namespace UnityEngine
         internal Object ShallowCopy()
         {
             Object copy = (Object)MemberwiseClone();
-            copy.m_InstanceId = ++s_NextInstanceId;
+            copy.m_InstanceId = NewInstanceId();
             copy.m_Destroyed = false;
             return copy;
         }
@@ -93,36 +93,32 @@ namespace UnityEngine
 
         public static void DestroyImmediate(Object obj)
         {
-            Engine.DestroyNow(obj, true);
+            Engine.DestroyNow(obj);
         }
 
+        // No scene is ever loaded here: nothing to keep an object through.
         public static void DontDestroyOnLoad(Object target)
         {
-            if (IsNull(target)) return;
-            GameObject go = target as GameObject;
-            if (go == null && target is Component c) go = c.gameObject;
-            if (go == null) return;
-            go.transform.root.gameObject.m_DontDestroyOnLoad = true;
         }
 
         public static Object Instantiate(Object original)
         {
-            return Cloner.Instantiate(original, null, false, null, null);
+            return Cloner.Instantiate(original, null, null, null);
         }
 
         public static T Instantiate<T>(T original) where T : Object
         {
-            return (T)Cloner.Instantiate(original, null, false, null, null);
+            return (T)Cloner.Instantiate(original, null, null, null);
         }
 
         public static T Instantiate<T>(T original, Transform parent) where T : Object
         {
-            return (T)Cloner.Instantiate(original, parent, false, null, null);
+            return (T)Cloner.Instantiate(original, parent, null, null);
         }
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
-            return (T)Cloner.Instantiate(original, null, false, position, rotation);
+            return (T)Cloner.Instantiate(original, null, position, rotation);
         }
 
         public static T FindObjectOfType<T>() where T : Object
@@ -157,16 +153,6 @@ namespace UnityEngine
         public static implicit operator bool(TrackedReference exists)
         {
             return !ReferenceEquals(exists, null);
-        }
-
-        public override bool Equals(object o)
-        {
-            return ReferenceEquals(this, o);
-        }
-
-        public override int GetHashCode()
-        {
-            return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
         }
     }
 }

@@ -25,7 +25,7 @@ namespace UnityEngine
         {
             foreach (Object o in s_Cache.Values)
             {
-                if (o is GameObject go) Engine.DestroyNow(go, true);
+                if (o is GameObject go) Engine.DestroyNow(go);
             }
             s_Cache.Clear();
         }
@@ -231,7 +231,7 @@ namespace UnityEngine
 
     public sealed class AudioClip : Object
     {
-        public float length { get; internal set; }
+        public float length { get; }
     }
 
     public sealed class Mesh : Object
@@ -242,8 +242,6 @@ namespace UnityEngine
     public enum TextureFormat
     {
         RGB24 = 3,
-        RGBA32 = 4,
-        ARGB32 = 5,
     }
 
     public enum RenderTextureFormat

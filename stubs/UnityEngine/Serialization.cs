@@ -118,7 +118,7 @@ namespace UnityEngine
             }
         }
 
-        static bool IsUserSerializableClass(Type t)
+        internal static bool IsUserSerializableClass(Type t)
         {
             return !t.IsValueType && !t.IsInterface && (t.Attributes & TypeAttributes.Serializable) != 0
                 && t.Assembly != s_Engine && t.Assembly != typeof(object).Assembly && !typeof(Object).IsAssignableFrom(t)
@@ -182,9 +182,7 @@ namespace UnityEngine
     // Object.Instantiate: copies a hierarchy and points the references inside it at the copies.
     internal static class Cloner
     {
-        static readonly Assembly s_Engine = typeof(Object).Assembly;
-
-        internal static Object Instantiate(Object original, Transform parent, bool worldPositionStays, Vector3? position, Quaternion? rotation)
+        internal static Object Instantiate(Object original, Transform parent, Vector3? position, Quaternion? rotation)
         {
             if (Object.IsNull(original)) throw new ArgumentException("The Object you want to instantiate is null.");
             GameObject source = original as GameObject;
@@ -206,7 +204,7 @@ namespace UnityEngine
                 {
                     if (pair.Key is Component src && !(src is Transform)) CopyFields(src, (Component)pair.Value, map);
                 }
-                if (parent != null) root.m_Transform.SetParent(parent, worldPositionStays);
+                if (parent != null) root.m_Transform.SetParent(parent, false);
                 if (position.HasValue) root.m_Transform.position = position.Value;
                 if (rotation.HasValue) root.m_Transform.rotation = rotation.Value;
             }
@@ -265,15 +263,6 @@ namespace UnityEngine
             }
         }
 
-        static bool IsUserSerializable(Type t)
-        {
-            if ((t.Attributes & TypeAttributes.Serializable) == 0 || t.IsValueType || typeof(Object).IsAssignableFrom(t)) return false;
-            Assembly a = t.Assembly;
-            if (a == typeof(object).Assembly || a == s_Engine) return false;
-            string n = a.GetName().Name;
-            return !n.StartsWith("System", StringComparison.Ordinal) && !n.StartsWith("Microsoft", StringComparison.Ordinal);
-        }
-
         // Objects are remapped; arrays and List<T> are copied (their Object items remapped); [Serializable] classes of the
         // project are copied member by member; UnityEvents are copied with their listeners. Delegates, and other objects
         // (dictionaries, plain classes) keep the value the copy's own constructor made (Unity does not copy them), or,
@@ -306,7 +295,7 @@ namespace UnityEngine
                 foreach (object item in (IList)value) copy.Add(CopyValue(item, null, map, depth + 1));
                 return copy;
             }
-            if (IsUserSerializable(vt))
+            if (Serializer.IsUserSerializableClass(vt))
             {
                 object copy = Engine.MemberwiseCopy(value);
                 for (Type t = vt; t != null && t != typeof(object); t = t.BaseType)

@@ -171,26 +171,11 @@ namespace UnityEngine.UI
         }
     }
 
+    // No listeners to run: a click does nothing more than what a subclass adds.
     public class Button : Selectable, IPointerClickHandler
     {
-        [Serializable]
-        public class ButtonClickedEvent : UnityEvent
-        {
-        }
-
-        ButtonClickedEvent m_OnClick = new ButtonClickedEvent();
-
-        public ButtonClickedEvent onClick
-        {
-            get { return m_OnClick; }
-            set { m_OnClick = value; }
-        }
-
-        // A click runs onClick's listeners when the button is active and interactable.
         public virtual void OnPointerClick(PointerEventData eventData)
         {
-            if (!IsActive() || !IsInteractable()) return;
-            m_OnClick.Invoke();
         }
     }
 
@@ -243,7 +228,6 @@ namespace UnityEngine.UI
 
         string m_Text = "";
         SubmitEvent m_OnEndEdit = new SubmitEvent();
-        internal bool m_Focused;
 
         public string text
         {
@@ -251,9 +235,14 @@ namespace UnityEngine.UI
             set { m_Text = value ?? ""; }
         }
 
+        // Focused while it is the event system's selected object.
         public bool isFocused
         {
-            get { return m_Focused; }
+            get
+            {
+                GameObject selected = EventSystem.current == null ? null : EventSystem.current.currentSelectedGameObject;
+                return selected != null && selected == gameObject;
+            }
         }
 
         public SubmitEvent onEndEdit
@@ -271,7 +260,7 @@ namespace UnityEngine.UI
     }
 
     // Values only: the preferred size is that of the active children stacked (widest child, heights added).
-    public abstract class LayoutGroup : UIBehaviour, ILayoutElement
+    public abstract class LayoutGroup : UIBehaviour
     {
         public virtual void CalculateLayoutInputHorizontal()
         {
@@ -282,11 +271,6 @@ namespace UnityEngine.UI
         public abstract void SetLayoutHorizontal();
 
         public abstract void SetLayoutVertical();
-
-        public virtual float minWidth
-        {
-            get { return 0f; }
-        }
 
         public virtual float preferredWidth
         {
@@ -301,16 +285,6 @@ namespace UnityEngine.UI
             }
         }
 
-        public virtual float flexibleWidth
-        {
-            get { return -1f; }
-        }
-
-        public virtual float minHeight
-        {
-            get { return 0f; }
-        }
-
         public virtual float preferredHeight
         {
             get
@@ -322,16 +296,6 @@ namespace UnityEngine.UI
                 }
                 return h;
             }
-        }
-
-        public virtual float flexibleHeight
-        {
-            get { return -1f; }
-        }
-
-        public virtual int layoutPriority
-        {
-            get { return 0; }
         }
     }
 

@@ -25,7 +25,7 @@ namespace UnityEngine
     }
 
     // GET, or POST with the form's fields url-encoded. A coroutine that yields it resumes once isDone.
-    public class WWW : CustomYieldInstruction, IDisposable
+    public class WWW : CustomYieldInstruction
     {
         static readonly HttpClient s_Client = new HttpClient { Timeout = TimeSpan.FromSeconds(15) };
 
@@ -86,10 +86,6 @@ namespace UnityEngine
         public static string EscapeURL(string s)
         {
             return s == null ? null : WebUtility.UrlEncode(s);
-        }
-
-        public void Dispose()
-        {
         }
     }
 }

@@ -318,7 +318,6 @@ public class AccountTests : Play
 
     static object[] Args(string path, string member) => NativeCore.Calls(path).Last(c => c.Name == member).Args;
 
-    static T View<T>(string name) where T : Component => Commands.Find(name).GetComponent<T>();
 
     static GameObject Inside(string view, string name) => Commands.Find(view).GetComponentsInChildren<Transform>(true).First(t => t.name == name).gameObject;
 

@@ -95,7 +95,7 @@ public class FightMoreTests : Play
         string shown = Show();
         Assert.Contains("[PFBLobby]", shown);
         Assert.Contains("[PFBFightResult]\n  m_labTopTitle: 好人阵营", shown.Replace("\r", ""));
-        UIFightResultView view = Commands.Find("PFBFightResult").GetComponent<UIFightResultView>();
+        UIFightResultView view = View<UIFightResultView>("PFBFightResult");
         Assert.Equal(new[] { "P2", "P3", "P4" }, view.m_TopHeadIcons.Where(h => h.gameObject.activeSelf).Select(h => h.m_labNickname.text));
         Assert.Equal(new[] { "P1" }, view.m_BottomHeadIcons.Where(h => h.gameObject.activeSelf).Select(h => h.m_labNickname.text));
         Assert.Contains("赛后自由发言", shown);
@@ -112,20 +112,19 @@ public class FightMoreTests : Play
         Text("GoodUnion", "好人阵营");
         Text("WerewolfUnion", "狼人阵营");
         ShowRecord(Record(7, EWerewolfFightResult.wfrWereWolfWin, EProfession.pfWereWolf, EProfession.pfSeer, EProfession.pfCommonalty));
-        UIFightResultView view = Commands.Find("PFBFightResult").GetComponent<UIFightResultView>();
+        UIFightResultView view = View<UIFightResultView>("PFBFightResult");
         Assert.Equal("狼人阵营", view.m_labTopTitle.text);
         Assert.Same(view.m_sprVictor, view.m_imgTopResult.sprite);
         Assert.Equal(new[] { "P1" }, view.m_TopHeadIcons.Where(h => h.gameObject.activeSelf).Select(h => h.m_labNickname.text));
         Assert.Equal(new[] { "P2", "P3" }, view.m_BottomHeadIcons.Where(h => h.gameObject.activeSelf).Select(h => h.m_labNickname.text));
 
-        // 我是好人，好人胜：上方是好人阵营且胜利
+        // 我是好人，狼人胜：上方是好人阵营且失败
         NativeCore.Set("Core.Account", "UserId", 102);
-        NativeCore.Set("Core.Record7", "Int(" + JalvoLiaCore.WEREWOLF_RECORD_RESULT + ")", (int)EWerewolfFightResult.wfrGoodPersonWin);
         Do("click PFBFightResult OnClickClose");
         Do("click " + Item + " OnClick");
         Assert.Equal("好人阵营", view.m_labTopTitle.text);
-        Assert.Same(view.m_sprVictor, view.m_imgTopResult.sprite);
-        Assert.Same(view.m_sprFail, view.m_imgBottomResult.sprite);
+        Assert.Same(view.m_sprFail, view.m_imgTopResult.sprite);
+        Assert.Same(view.m_sprVictor, view.m_imgBottomResult.sprite);
         Assert.Equal(new[] { "P2", "P3" }, view.m_TopHeadIcons.Where(h => h.gameObject.activeSelf).Select(h => h.m_labNickname.text));
         Assert.Empty(Engine.Exceptions);
     }
@@ -216,7 +215,7 @@ public class FightMoreTests : Play
         NativeCore.Set("Core.Account", "UserId", 101);
         Lobby();
         History(7, Record(7, EWerewolfFightResult.wfrWereWolfWin, EProfession.pfWereWolf), totalPage: 2);
-        UIFightHistoryView view = Commands.Find("PFBFightHistoryView").GetComponent<UIFightHistoryView>();
+        UIFightHistoryView view = View<UIFightHistoryView>("PFBFightHistoryView");
         Assert.Equal(2, view.DisplayItems.Count);   // 记录 + "更新"按钮
         Do("click PFBFightHistoryView PullData");
         Assert.Equal(new object[] { 1 }, Last("Core.FightRecordManager", "setCurrentPage").Args);
@@ -308,7 +307,7 @@ public class FightMoreTests : Play
         Do("click PFBFight OnClickShowTickets");
         Assert.Equal(new object[] { "Prop2" }, Last("Core.PropManager", "use").Args);
         Do("raise Core.PropManager onUse Core.PropManager 0 Prop2");
-        UIVoteTicketsView view = Commands.Find("PFBVoteTicketsView").GetComponent<UIVoteTicketsView>();
+        UIVoteTicketsView view = View<UIVoteTicketsView>("PFBVoteTicketsView");
         Assert.Single(view.DisplayItems);   // 2号得票
         Assert.True(view.m_btnClose.gameObject.activeSelf);
         Assert.True(view.m_AbandonCampaigner.gameObject.activeSelf);   // 2号、3号弃票
@@ -366,7 +365,7 @@ public class FightMoreTests : Play
         Fight();
         Do("click PFBFight OnClickReport");
         Assert.True(Called("Core.PlayerManager", "clearProsecuteReasons"));
-        UIReportView view = Commands.Find("PFBReportView").GetComponent<UIReportView>();
+        UIReportView view = View<UIReportView>("PFBReportView");
         view.m_ReportTogs[1].isOn = true;
         Do("click PFBReportView OnClickTog1 true");
         Assert.Equal(new object[] { 1 }, Last("Core.PlayerManager", "addProsecuteReason").Args);
@@ -383,7 +382,7 @@ public class FightMoreTests : Play
         Text("ErrorCode_Undefined", "未知错误");
         Fight();
         Do("click PFBFight OnClickReport");
-        UIReportView view = Commands.Find("PFBReportView").GetComponent<UIReportView>();
+        UIReportView view = View<UIReportView>("PFBReportView");
         view.m_ReportTogs[2].isOn = true;
         Do("click PFBReportView OnClickTog2 true");
         view.m_ReportTogs[2].isOn = false;
@@ -433,7 +432,7 @@ public class FightMoreTests : Play
         Do("click PFBFightHeadIconView/HeadIcon3 OnClickTagTools");
         Assert.Contains("[PFBTagToolsView]", Show());
         Do("click PFBTagToolsView Onclick " + (int)EProfession.pfWitch);
-        UIFightPlayerHeadIcon head = Commands.Find("PFBFightHeadIconView/HeadIcon3").GetComponent<UIFightPlayerHeadIcon>();
+        UIFightPlayerHeadIcon head = View<UIFightPlayerHeadIcon>("PFBFightHeadIconView/HeadIcon3");
         Assert.Same(ProfessionIconLib.GetInstance().getSmallProfession(EProfession.pfWitch), head.m_imgProfession.sprite);
         Assert.DoesNotContain("[PFBTagToolsView]", Show());
         Assert.Empty(Engine.Exceptions);
@@ -445,7 +444,7 @@ public class FightMoreTests : Play
         Fight();
         NativeCore.Set(FightLayout.Player(3), "Profession", (int)EProfession.pfUnknow);
         Do("click PFBFightHeadIconView/HeadIcon3 OnClickTagTools");
-        UIFightPlayerHeadIcon head = Commands.Find("PFBFightHeadIconView/HeadIcon3").GetComponent<UIFightPlayerHeadIcon>();
+        UIFightPlayerHeadIcon head = View<UIFightPlayerHeadIcon>("PFBFightHeadIconView/HeadIcon3");
         Sprite before = head.m_imgProfession.sprite;
         Do("click PFBTagToolsView Onclick " + (int)EProfession.pfWitch);
         Assert.Contains("m_TextUI: 你不是月卡用户，无法使用此功能!", Show());

@@ -28,7 +28,6 @@ public class FightTests : Play
     // (the head icon view closes itself once a night skill is used)
     static UIFightPlayerHeadIcon Head(int seat) => Engine.Objects<UIFightHeadIconView>(true).Last().m_HeadIcons[seat - 1];
 
-    static T View<T>(string name) where T : Component => Commands.Find(name).GetComponent<T>();
 
     static object[] Args(string member) => NativeCore.Calls(R).Last(c => c.Name == member).Args;
 

@@ -55,7 +55,6 @@ public class LobbyTests : Play
 
     static (string Name, object[] Args)[] CallsOf(string path, string member) => NativeCore.Calls(path).Where(c => c.Name == member).ToArray();
 
-    static T View<T>(string name) where T : Component => Commands.Find(name).GetComponent<T>();
 
     // ---- one test a job ----
 

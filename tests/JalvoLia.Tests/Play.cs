@@ -15,5 +15,7 @@ public abstract class Play
 
     protected static string Show() => Commands.Show();
 
+    protected static T View<T>(string name) where T : Component => Commands.Find(name).GetComponent<T>();
+
     protected static bool Called(string path, string member) => System.Linq.Enumerable.Any(NativeCore.Calls(path), c => c.Name == member);
 }

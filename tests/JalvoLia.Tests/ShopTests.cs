@@ -57,7 +57,6 @@ public class ShopTests : Play
 
     static (string Name, object[] Args) Last(string path, string member) => NativeCore.Calls(path).Last(c => c.Name == member);
 
-    static T View<T>(string path) where T : Component => Commands.Find(path).GetComponent<T>();
 
     // ---- 48 商城：用钻石购买 ----
 

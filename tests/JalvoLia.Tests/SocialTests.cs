@@ -37,7 +37,6 @@ public class SocialTests : Play
     static object[][] CallsOf(string path, string member) => NativeCore.Calls(path).Where(c => c.Name == member).Select(c => c.Args).ToArray();
 
 
-    static T View<T>(string name) where T : Component => Commands.Find(name).GetComponent<T>();
 
     // ---- 40. player info ----
 

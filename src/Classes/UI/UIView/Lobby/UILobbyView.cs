@@ -107,7 +107,7 @@ public class UILobbyView : UIBaseView
     /// </summary>
     protected override void DoOpenStart()
     {
-        ChatManager.CurrentChanneType = (ChatChanneType)ChatManager.ChatType.World;
+        ChatManager.CurrentChanneType = ChatManager.ChatType.World;
         m_LobbyPanelCtrler.SetAllActive(false);
         m_LobbyPanelCtrler.ShowQuickMatchPanel();
         m_LobbyPanelCtrler.ShowSelectAreaPanel();

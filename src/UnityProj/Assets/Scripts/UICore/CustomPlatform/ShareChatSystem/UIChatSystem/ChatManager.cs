@@ -12,9 +12,9 @@ public static class ChatManager
     /// <summary>
     /// 聊天类型
     /// </summary>
-    public enum ChatType
+    public static class ChatType
     {
-        World,
+        public const ChatChanneType World = ChatChanneType.World;
     }
 
     /// <summary>
