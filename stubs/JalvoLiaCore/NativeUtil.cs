@@ -1,5 +1,5 @@
 // The native core's plain utilities that the project calls, computed by handing on to the BCL: the clock,
-// number/time conversions, file names, downloads, MD5, vectors and versions. Keyed by member name ("Type.member",
+// number/time conversions, file names, downloads, MD5, angles, vectors and versions. Keyed by member name ("Type.member",
 // a module function name, or "new_T"); they take the call's arguments (an instance member's object first).
 using System;
 using System.Collections.Generic;
@@ -68,6 +68,14 @@ public static partial class NativeCore {
     };
     u["CMD5.toString"] = a => O(a[0]) is Obj o ? Str(Raw(o, "Digest")) : "";
 
+    // angles: CDegree/CRadian keep "Radians", made from a value or from the other
+    u["new_CDegree"] = a => Angle("CDegree", a[0] is IntPtr h ? Rad(h) : ToDouble(a[0]) * Math.PI / 180);
+    u["new_CRadian"] = a => Angle("CRadian", a[0] is IntPtr h ? Rad(h) : ToDouble(a[0]));
+    foreach (var t in new[] { "CDegree", "CRadian" }) {
+      u[t + ".valueDegrees"] = a => (float)(Rad(a[0]) * 180 / Math.PI);
+      u[t + ".valueRadians"] = a => (float)Rad(a[0]);
+    }
+
     // vectors: x, y, z, w kept as values (so x_get/x_set are plain getters and setters)
     u["CVector3.make"] = a => NewVec("CVector3", a);
     u["CVector4.make"] = a => NewVec("CVector4", a);
@@ -98,6 +106,8 @@ public static partial class NativeCore {
     return r;
   }
 
+  static IntPtr Angle(string type, double rad) { var o = New(type); o.Values["Radians"] = rad; return o.H; }
+  static double Rad(object h) => O(h) is Obj o ? ToDouble(Raw(o, "Radians")) : 0;
   static IntPtr NewVec(string type, object[] a) { var o = New(type); for (int i = 0; i < a.Length; i++) o.Values[Axes[i]] = (float)ToDouble(a[i]); return o.H; }
 }
 

@@ -1,6 +1,8 @@
 // Jobs 1-9 (start, upgrade, server, register, login, network loss, after login, create role, choose mode): one test a
 // job from the player's start, then the rules and error paths they rest on.
+using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using JalvoLia;
 using UnityEngine;
 using UnityEngine.UI;
@@ -80,14 +82,30 @@ public class AccountTests : Play
         Do("raise Core.AppUpgrader onCheckVersion Core.AppUpgrader true");
         GameObject retry = View<UIUpgradeView>("PFBUpgradeView").m_btnRetry.gameObject;
         Assert.False(retry.activeSelf);
-        Do("raise Core.AppUpgrader onUpgrade Core.AppUpgrader false");
-        Assert.Contains("m_TextUI: 升级失败，请保证网络连通、内存充足再试一次！", Show());
-        Assert.True(retry.activeSelf);
-        Do("click PFBUpgradeView OnClickRetry");
-        Assert.Equal(2, Count("Core.AppUpgrader", "checkVersion"));
-        Assert.False(retry.activeSelf);
-        Do("raise Core.AppUpgrader onCheckVersion Core.AppUpgrader true");
-        Assert.Equal(2, Count("Core.AppUpgrader", "upgrade"));
+        TextWriter log = Engine.Log;
+        var captured = new StringWriter();
+        Engine.Log = captured;
+        try
+        {
+            for (int attempt = 2; attempt <= 3; attempt++)   // two failures, a retry after each, then a success
+            {
+                Do("raise Core.AppUpgrader onUpgrade Core.AppUpgrader false");
+                Assert.Contains("m_TextUI: 升级失败，请保证网络连通、内存充足再试一次！", Show());
+                Assert.True(retry.activeSelf);
+                Do("click PFBUpgradeView OnClickRetry");
+                Assert.Equal(attempt, Count("Core.AppUpgrader", "checkVersion"));
+                Assert.False(retry.activeSelf);
+                Do("raise Core.AppUpgrader onCheckVersion Core.AppUpgrader true");
+                Assert.Equal(attempt, Count("Core.AppUpgrader", "upgrade"));
+            }
+            Do("raise Core.AppUpgrader onUpgrade Core.AppUpgrader true");
+        }
+        finally
+        {
+            Engine.Log = log;
+        }
+        Assert.Equal(2, Regex.Matches(captured.ToString(), "Hint: 升级失败").Count);   // one hint a failure
+        Assert.Single(Regex.Matches(captured.ToString(), "OpenURL "));   // the package installed once
     }
 
     // ---- 3. choose server ----

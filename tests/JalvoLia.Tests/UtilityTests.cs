@@ -78,6 +78,15 @@ public class UtilityTests : Play
         Assert.False(new CMD5(string.Empty).digest(file + ".missing"));
     }
 
+    // 69 CDegree/CRadian: each made from a value or from the other gives its value in both units.
+    [Fact]
+    public void Angles_DegreesAndRadiansConvertBothWays()
+    {
+        Assert.Equal(Math.PI / 2, new CDegree(90f).valueRadians(), 5);
+        Assert.Equal(180f, new CRadian((float)Math.PI).valueDegrees(), 4);
+        Assert.Equal(180 / Math.PI, new CDegree(new CRadian(1f)).valueDegrees(), 4);
+    }
+
     // 71 Global: INI helpers keep comments and blank lines, update and add keys; number display; Unix time.
     [Fact]
     public void Global_IniHelpersRewriteTheFileAndNumbersDisplayInThousands()

@@ -17,8 +17,12 @@ public class UIUpgradeView : UIBaseView
         this.m_labVer.text = AppUpgraderCtrler.GetInstance().RemoteVersion;
         this.m_Content.text = GameBillboard.Content;
 
-        AppUpgraderCtrler.GetInstance().Upgrade();
         m_btnRetry.gameObject.SetActive(false);
+    }
+    public override void Refresh()
+    {
+        base.Refresh();
+        AppUpgraderCtrler.GetInstance().Upgrade();
     }
     void OnDestroy()
     {

@@ -44,7 +44,6 @@ public class UIMainView : JalvoLia.JalvoLiaBehaviour
         {
             if (AppUpgraderCtrler.GetInstance().NeedUpgrade)
             {
-                UIViewManager.HidView("PFBUpgradeView");
                 UIViewManager.ShowView("PFBUpgradeView");
             }
             else if (GameBillboard.Visible && GameBillboard.IsNewest)
