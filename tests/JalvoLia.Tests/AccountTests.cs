@@ -1,6 +1,5 @@
 // Jobs 1-9 (start, upgrade, server, register, login, network loss, after login, create role, choose mode): one test a
 // job from the player's start, then the rules and error paths they rest on.
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using JalvoLia;
@@ -82,10 +81,7 @@ public class AccountTests : Play
         Do("raise Core.AppUpgrader onCheckVersion Core.AppUpgrader true");
         GameObject retry = View<UIUpgradeView>("PFBUpgradeView").m_btnRetry.gameObject;
         Assert.False(retry.activeSelf);
-        TextWriter log = Engine.Log;
-        var captured = new StringWriter();
-        Engine.Log = captured;
-        try
+        string logged = Logged(() =>
         {
             for (int attempt = 2; attempt <= 3; attempt++)   // two failures, a retry after each, then a success
             {
@@ -99,13 +95,9 @@ public class AccountTests : Play
                 Assert.Equal(attempt, Count("Core.AppUpgrader", "upgrade"));
             }
             Do("raise Core.AppUpgrader onUpgrade Core.AppUpgrader true");
-        }
-        finally
-        {
-            Engine.Log = log;
-        }
-        Assert.Equal(2, Regex.Matches(captured.ToString(), "Hint: 升级失败").Count);   // one hint a failure
-        Assert.Single(Regex.Matches(captured.ToString(), "OpenURL "));   // the package installed once
+        });
+        Assert.Equal(2, Regex.Matches(logged, "Hint: 升级失败").Count);   // one hint a failure
+        Assert.Single(Regex.Matches(logged, "OpenURL "));   // the package installed once
     }
 
     // ---- 3. choose server ----

@@ -17,5 +17,22 @@ public abstract class Play
 
     protected static T View<T>(string name) where T : Component => Commands.Find(name).GetComponent<T>();
 
+    /// <summary>What the engine logs (Debug, OpenURL) while act runs.</summary>
+    protected static string Logged(Action act)
+    {
+        TextWriter log = Engine.Log;
+        var captured = new StringWriter();
+        Engine.Log = captured;
+        try
+        {
+            act();
+        }
+        finally
+        {
+            Engine.Log = log;
+        }
+        return captured.ToString();
+    }
+
     protected static bool Called(string path, string member) => System.Linq.Enumerable.Any(NativeCore.Calls(path), c => c.Name == member);
 }

@@ -1,6 +1,5 @@
 // Shop, pay, bag, pets, missions, sign-in, gift code, ranking, settings, tutorial, customer service, ban notice, quit
 // (jobs 48-61): played from the lobby as the player reaches it, the server's answers raised on the core stand-in.
-using System.IO;
 using System.Linq;
 using JalvoLia;
 using UnityEngine;
@@ -404,18 +403,8 @@ public class ShopTests : Play
     public void Job59_CustomerService_OpensThePlatformGroupAddress()
     {
         Lobby();
-        TextWriter log = Engine.Log;
-        var captured = new StringWriter();
-        Engine.Log = captured;
-        try
-        {
-            Do("click PFBLobby OnClickCustomerService");
-        }
-        finally
-        {
-            Engine.Log = log;
-        }
-        Assert.Contains("OpenURL " + PlatformManager.GetPlatform().QQGroupUrl, captured.ToString());
+        string logged = Logged(() => Do("click PFBLobby OnClickCustomerService"));
+        Assert.Contains("OpenURL " + PlatformManager.GetPlatform().QQGroupUrl, logged);
         Assert.DoesNotContain("群号", Show());
     }
 

@@ -377,19 +377,12 @@ public class UtilityTests : Play
     public void OperationRecord_PostsNothingOnTheLocalPlatform()
     {
         OperationRecord.Instance.gameObject.SetActive(false);
-        StringWriter log = new StringWriter();
-        TextWriter savedLog = Engine.Log;
-        Engine.Log = log;
-        try
+        string logged = Logged(() =>
         {
             Do("raise Core.Account onAccountLoginSuccess Core.Account 0");
             OperationRecord.Instance.RecordOperation("1000", string.Empty);
-        }
-        finally
-        {
-            Engine.Log = savedLog;
-        }
-        Assert.DoesNotContain("Coroutine couldn't be started", log.ToString());
+        });
+        Assert.DoesNotContain("Coroutine couldn't be started", logged);
     }
 
     // 76 event hubs: Waiting passes the start's show/hide on, UIEventSystem opens and closes the scene's mask,
