@@ -175,6 +175,15 @@ public static class FirstScene
             Engine.Add<GVoiceHelper>(Child(fight, "VoiceHelper").gameObject);
             Engine.Add<UIMicAim>(Child(fight, "MicAim").gameObject);
         }
+        // QQ蓝钻界面的预设：6个领取按钮上的文字
+        foreach (string orientation in new[] { "Vertical", "Horizontal" })
+        {
+            UIBlueDiamond blueDiamond = Resources.Load<GameObject>("UIViewPFB/" + orientation + "/UIBlueDiamond").GetComponent<UIBlueDiamond>();
+            foreach (Button take in new[] { blueDiamond.m_btnTakeNew, blueDiamond.m_btnTakeActive, blueDiamond.m_btnTakeAdActive, blueDiamond.m_btnTakeYearActive, blueDiamond.m_btnTakeLv10, blueDiamond.m_btnTakeLv30 })
+            {
+                Engine.Add<Text>(Child(take.gameObject, "Text").gameObject);
+            }
+        }
         Engine.EndScene();
         Engine.Frames(3);
     }

@@ -345,8 +345,7 @@ public static partial class NativeCore {
   /// <summary>The items of a kind (all items for ""); items added without a kind stand for any kind.</summary>
   static List<Item> Of(Obj o, string kind) {
     if (kind == "") return o.Items;
-    var l = o.Items.Where(i => i.Kind == kind).ToList();
-    return l.Count > 0 ? l : o.Items.Where(i => i.Kind == "").ToList();
+    return o.Items.Where(i => i.Kind == kind || i.Kind == "").ToList();
   }
 
   static IEnumerable<string> KeyedValues(Obj o) => o.Values.Keys.Where(k => k.IndexOf('(') > 0 && k.EndsWith(")", StringComparison.Ordinal));

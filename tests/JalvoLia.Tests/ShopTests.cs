@@ -329,6 +329,35 @@ public class ShopTests : Play
         Assert.Contains("[PFBAwardBagView]", Show());
     }
 
+    // ---- 55 QQ平台特权 ----
+
+    [Fact]
+    public void Job55_QQPerks_TakeAFinishedQQGameMission_BlueDiamondViewOpensUntakeable()
+    {
+        Text("ErrorCode_Undefined", "领取失败");
+        Mission("Q1", "QQGameNewUser", MissionState.misFinished, MissionType.mitDailyLogin, 1, 0, "金币x100");
+        Do("set Core.Account UserId 12");
+        Lobby();
+        Do("click PFBLobby OnClickQQGame");
+        UIQQGame qq = View<UIQQGame>("PFBQQGameView");
+        Assert.True(qq.m_btnTakeNew.activeSelf);
+        Assert.False(qq.m_btnTakeActive.activeSelf);
+        Do("set Core.MissionManager takeAward " + JalvoLiaCore.ErrorCode_Undefined);
+        Do("click PFBQQGameView OnClickTakeNew");
+        Do("click PFBQQGameView OnClickTakeActive");
+        Assert.Equal(new object[] { 12, "QQGameNewUser" }, NativeCore.Calls("Core.MissionManager").Single(c => c.Name == "takeAward").Args);
+        Assert.Contains("m_TextUI: 领取失败", Show());
+        Do("click PFBQQGameView OnClickClose");
+        Assert.DoesNotContain("[PFBQQGameView]", Show());
+
+        Do("click PFBLobby OnClickBlueDiamond");
+        Assert.Contains("m_btnTakeLv10/Text: 不可领取", Show());
+        Assert.False(View<UIBlueDiamond>("PFBQQBlueDiamondView").m_btnTakeAll.interactable);
+        Do("click PFBQQBlueDiamondView OnClickBeVip");
+        Assert.EndsWith("param=openVip", (string)Last("Core.WebForm", "open").Args[2]);
+        Assert.Empty(Engine.Exceptions);
+    }
+
     // ---- 56 排行榜 (55: 本平台无蓝钻，图标隐藏) ----
 
     [Fact]

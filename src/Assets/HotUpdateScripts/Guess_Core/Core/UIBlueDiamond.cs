@@ -65,7 +65,7 @@ public class UIBlueDiamond : UIBaseView
 
     private void RefreshTakeNew()
     {
-        Text _txt = m_btnTakeNew.gameObject.GetComponentInChildren<Text>();
+        Text _txt = m_btnTakeNew.gameObject.GetComponentInChildren<Text>(true);
         if (m_BDUI.IsVip || m_BDUI.IsAdvanceVip || m_BDUI.IsYearVip)
         {
             CCtrlerMissionBag _mb = JalvoLiaCore.getMissionBagCtrler();
@@ -152,7 +152,7 @@ public class UIBlueDiamond : UIBaseView
 
     private void RefreshTakeActive()
     {
-        Text _txt = m_btnTakeActive.gameObject.GetComponentInChildren<Text>();
+        Text _txt = m_btnTakeActive.gameObject.GetComponentInChildren<Text>(true);
         if (m_BDUI.IsVip || m_BDUI.IsAdvanceVip || m_BDUI.IsYearVip)
         {
             m_labWhyActive.gameObject.SetActive(false);

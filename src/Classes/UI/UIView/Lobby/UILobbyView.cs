@@ -479,6 +479,22 @@ public class UILobbyView : UIBaseView
         UIViewManager.ShowView("PFBVipView", null, null, false);
     }
 
+    /// <summary>
+    /// 点击QQ游戏特权
+    /// </summary>
+    public void OnClickQQGame()
+    {
+        UIViewManager.ShowView(Const.VIEW_NAME_QQGAME_VIEW, null, null, false);
+    }
+
+    /// <summary>
+    /// 点击QQ蓝钻
+    /// </summary>
+    public void OnClickBlueDiamond()
+    {
+        UIViewManager.ShowView(Const.VIEW_NAME_QQ_BULE_DIAMOND_VIEW, null, null, false);
+    }
+
 
     protected override void DoInit()
     {
