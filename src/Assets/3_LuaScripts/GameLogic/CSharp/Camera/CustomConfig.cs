@@ -528,6 +528,8 @@ public class CustomConfig
 					m_onEnableLocateSkillDirectlyFire(m_bEnableLocateSkillDirectlyFire);
 				}
 
+				m_bLockCamer = playerBase.getBase().getSettings().getBool(strEnableLockCamera);
+
 				m_bShowShadow = playerBase.getBase().getSettings().getBool(strShowShadow);
 				if((m_onShowShadowChange != null))
 				{
@@ -598,6 +600,7 @@ public class CustomConfig
 			playerBase.getBase().getSettings().setBool(strEnableMusic, m_bEnableMusic);
 			playerBase.getBase().getSettings().setBool(strEnableAutoAttack, m_bEnableAutoAttack);
 			playerBase.getBase().getSettings().setBool(strEnableLocateSkillDirectlyFire, m_bEnableLocateSkillDirectlyFire);
+			playerBase.getBase().getSettings().setBool(strEnableLockCamera, m_bLockCamer);
 			playerBase.getBase().getSettings().setBool(strShowShadow, m_bShowShadow);
 			playerBase.getBase().getSettings().setBool(strUIMute, !m_bUIMute);
 			playerBase.getBase().getSettings().setFloat(strSoundVolume, m_fSoundVolume);
