@@ -317,6 +317,11 @@ public class RefereeSound : MonoBehaviour {
 		m_AudioSouce.volume = Value;
 	}
 	
+	void OnDisable()
+	{
+		CustomConfig.m_onSoundVolumeChange -= onSoundVolumeChange;
+	}
+	
 	void OnDestroy()
 	{
 		CustomConfig.m_onSoundVolumeChange -= onSoundVolumeChange;
