@@ -32,6 +32,7 @@ public class Core : MonoBehaviour
 	private static ResourcePool m_ResourcePool = null;
 	private static PlayerManagerListenerForScene m_SceneListener = null;
 	private bool m_NeedRestoreFullScreen = false;
+	private bool m_RestorePlayerBaseInfo = false;
 	private double m_FrameEnd = -1d;
 	private static ListenerPool<TimerWrapper> m_TimerPool = new ListenerPool<TimerWrapper>();
 
@@ -433,13 +434,27 @@ public class Core : MonoBehaviour
 		{
 			ClearCore();
 			Instance = null;
+			UnregisterListener();
+			unregisterPlayerBaseInfoListener();
 		}
-		UnregisterListener();
-		unregisterPlayerBaseInfoListener();
+	}
+
+	private void OnEnable()
+	{
+		if (Instance == this && m_RestorePlayerBaseInfo)
+		{
+			m_RestorePlayerBaseInfo = false;
+			registerPlayerBaseInfoListener();
+		}
 	}
 
 	private void OnDisable()
 	{
+		if (Instance != this)
+		{
+			return;
+		}
+		m_RestorePlayerBaseInfo = m_PlayerBaseInfoListener != null;
 		UnregisterListener();
 		unregisterPlayerBaseInfoListener();
 	}
