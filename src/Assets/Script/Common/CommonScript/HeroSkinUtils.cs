@@ -16,7 +16,7 @@ public class HeroSkinUtils
             }
         }
 
-        return infos[0];
+        return infos.Length > 0 ? infos[0] : default(HeroSkinInfo);
     }
 
     public static string GetInheritedHero(string skinName, bool includeSelf = false)
@@ -84,7 +84,7 @@ public class HeroSkinUtils
                     }
                 }
 
-                if (!isExplicitLocked)
+                if (!isExplicitLocked && infos.Length > 0)
                 {
                     infos[DefaultIndex].IsLocked = true;
                 }
