@@ -85,6 +85,7 @@ public class Music : MonoBehaviour
             m_Musics.Clear();
             m_Musics = null;
         }
+        m_bInited = false;
     }
 
     public static void LoadConfig()
