@@ -73,7 +73,10 @@ public class SoundPool : MonoBehaviour
             m_SoundExistTimer.m_OnTimerEvent -= OnFinishTimer;
             Core.FreeTimer(m_SoundExistTimer);
             m_SoundExistTimer = null;
-            SoundPool.m_ObjectPool.Remove(ResName);
+            if (SoundPool.m_ObjectPool != null && SoundPool.m_ObjectPool.ContainsKey(ResName) && SoundPool.m_ObjectPool[ResName] == this)
+            {
+                SoundPool.m_ObjectPool.Remove(ResName);
+            }
         }
     }
 }
