@@ -117,7 +117,12 @@ public class RoomCtrler : IRoomManagerListener
     //在房间内
     public bool AmInRoom()
     {
-        IRoomTeam team = JalvoLiaCore.getRoomManager().getRoom(RoomType.rtGroup).getTeamByUserId(Global.GetMyUserId());
+        IRoom room = JalvoLiaCore.getRoomManager().getRoom(RoomType.rtGroup);
+        if (room.IsNull)
+        {
+            return false;
+        }
+        IRoomTeam team = room.getTeamByUserId(Global.GetMyUserId());
         return (!team.IsNull);
     }
 
