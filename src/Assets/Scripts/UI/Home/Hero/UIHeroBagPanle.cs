@@ -87,7 +87,10 @@ public class UIHeroBagPanle : UIBaseView
             }
         }
         else
+        {
             HintUtility.ShowHintAtErrorCode(JalvoLiaCore.ErrorCode_GoldNotEnough);
+            Waiting.Hide();
+        }
 
     }
 
