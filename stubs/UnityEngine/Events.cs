@@ -128,9 +128,16 @@ namespace UnityEngine.EventSystems
 
     public class PointerEventData : BaseEventData
     {
+        public enum InputButton
+        {
+            Left = 0,
+        }
+
         public PointerEventData(EventSystem eventSystem) : base(eventSystem)
         {
         }
+
+        public InputButton button { get; set; }
 
         public Vector2 position { get; set; }
 

@@ -19,6 +19,8 @@ public class UIGiftButton : Button
     public override void OnPointerClick(PointerEventData eventData)
     {
         base.OnPointerClick(eventData);
+        if (eventData.button != PointerEventData.InputButton.Left || !IsActive() || !IsInteractable())
+            return;
 
         CharmingCtrler.GetInstance().Present(UserID, m_Type);
     }
