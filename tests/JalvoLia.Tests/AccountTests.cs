@@ -142,11 +142,16 @@ public class AccountTests : Play
         Do("click PFBLogin OnClickRegistBtn");
         Do("type PFBLogin m_edtRegistAccount bob");
         Do("type PFBLogin m_edtRegistPassword pw2");
+        Do("type PFBLogin m_edtRegistConfirmPassword pw2");
         Do("click PFBLogin OnClickRegistAccountBtn");
         Assert.Equal(new object[] { "bob", "pw2", "", "一区", false }, Args("Core.Account", "regist"));
         Do("raise Core.Account onAccountRegistFail Core.Account 1");
         Assert.Contains("m_TextUI: 注册失败", Show());
         Assert.True(Inside("PFBLogin", "m_RegistUI").activeSelf);
+        // a confirmation that differs sends nothing
+        Do("type PFBLogin m_edtRegistConfirmPassword pw3");
+        Do("click PFBLogin OnClickRegistAccountBtn");
+        Assert.Single(NativeCore.Calls("Core.Account"), c => c.Name == "regist");
     }
 
     // ---- 5. log in ----

@@ -74,6 +74,11 @@ public class UILoginView : UICustomView
 
     public void OnClickRegistAccountBtn()
     {
+        if (m_edtRegistPassword.text != m_edtRegistConfirmPassword.text)
+        {
+            HintUtility.ShowHintAtLanguage("HINT_REGIST_FAIL");
+            return;
+        }
         Waiting.Show();
         LoginCtrler.GetInstance().RegistAccount(m_edtRegistAccount.text, m_edtRegistPassword.text, m_labServerName.text);
     }
