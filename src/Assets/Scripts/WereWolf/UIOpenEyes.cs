@@ -32,7 +32,10 @@ public class UIOpenEyes : MonoBehaviour
         {
             CWereWolfPlayer MyWPlayer = pRefereeCtrler.getWerewolfPlayerByUserId(Global.GetMyUserId());
 
-            m_imgProfession.sprite = ProfessionIconLib.GetInstance().getBigProfession(MyWPlayer.getProfession());
+            if (!MyWPlayer.IsNull)
+            {
+                m_imgProfession.sprite = ProfessionIconLib.GetInstance().getBigProfession(MyWPlayer.getProfession());
+            }
 
             RefereeCtrler.GetInstance().m_OnStateChange += OnStateChange;
             OnStateChange(pRefereeCtrler, pRefereeCtrler.getState());
@@ -57,14 +60,13 @@ public class UIOpenEyes : MonoBehaviour
         CCtrlerReferee mRefereeCtrler = pRefereeCtrler;
         CWereWolfPlayer MyWPlayer = mRefereeCtrler.getWerewolfPlayerByUserId(Global.GetMyUserId());        
 
-        m_labText.text = Core.getLanguageText(TEXT_KEY_NIGHT_HINT_PROFESSIONS[(int)MyWPlayer.getProfession()]);
-
         m_btnOk.gameObject.SetActive(false);
         m_btnCancel.gameObject.SetActive(false);
         m_chkMicForWolf.gameObject.SetActive(false);
-        m_ChatInputFieldUI.SetActive(!MyWPlayer.isDead());
         if (!MyWPlayer.IsNull)
         {
+            m_labText.text = Core.getLanguageText(TEXT_KEY_NIGHT_HINT_PROFESSIONS[(int)MyWPlayer.getProfession()]);
+            m_ChatInputFieldUI.SetActive(!MyWPlayer.isDead());
             if (Id == JalvoLiaCore.WEREWOLF_FIGHT_STATE_NIGHT)
             {
                 if (MyWPlayer.isDead())
