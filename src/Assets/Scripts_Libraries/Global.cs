@@ -310,7 +310,7 @@ public class Global : MonoBehaviour
         {
             CCtrlerActor _ActorCtrler = JalvoLiaCore.getActorCtrler();
             CCtrlerActor _TargetActorCtrler = JalvoLiaCore.getActorCtrler(pEntity);
-            if (_TargetActorCtrler.getBase().getState() == JalvoLia.ActorState.asDead || _TargetActorCtrler.getBase().getState() == JalvoLia.ActorState.asFeignDead)
+            if (_TargetActorCtrler.IsNull || _TargetActorCtrler.getBase().getState() == JalvoLia.ActorState.asDead || _TargetActorCtrler.getBase().getState() == JalvoLia.ActorState.asFeignDead)
             {
                 return false;
             }
