@@ -21,9 +21,9 @@ public class UIScaleTweened : UIRectTransformTweened
 
         if (initData)
         {
-            _rectTransform.localScale = startScale; 
+            _rectTransform.localScale = new Vector3(startScale.x, startScale.y, _rectTransform.localScale.z); 
         }
 
-        return _rectTransform.DOScale(endScale, duration);
+        return _rectTransform.DOScale(new Vector3(endScale.x, endScale.y, _rectTransform.localScale.z), duration);
     }
 }
