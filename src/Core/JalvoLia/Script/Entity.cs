@@ -202,15 +202,16 @@ public class Entity : MonoBehaviour {
 	#region
 	void OnDestroy()
 	{
-		m_Ctrlers.Clear();
 		if(!m_Entity.IsNull)
 		{
-			_onBeforeClearEntity(m_Entity);
+			JalvoLia.IEntity pEntity = m_Entity;
+			_onBeforeClearEntity(pEntity);
 			JalvoLia.JalvoLiaCore.getCore().getScene().getEntityContainer().removeEntity(m_EntityName);
-			JalvoLia.JalvoLiaCore.getCore().getElementSystem().getFactory().destroyEntity(m_Entity);
+			JalvoLia.JalvoLiaCore.getCore().getElementSystem().getFactory().destroyEntity(pEntity);
 			
 			m_Entity.SetNull();
 		}
+		m_Ctrlers.Clear();
 	}
 	#endregion
 	
