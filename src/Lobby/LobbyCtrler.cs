@@ -35,7 +35,7 @@ public struct PlayerData : IPlayerData
 
         var iL = JalvoLia.JalvoLiaCore.getPlayerLevelExpLibrary();
         NextExp = iL.getBase().getExp(Level + 1);
-        ExpRate = Exp > 0 ? (NextExp / Exp) : 0;
+        ExpRate = NextExp > 0 ? ((float)Exp / (float)NextExp) : 0;
         TotalWinRate = TotalFightTimes <= 0 ? 1.0f : (float)FightWinTimes / (float)TotalFightTimes;
 		FightLoseTimes = TotalFightTimes - FightWinTimes;
 
