@@ -4,7 +4,7 @@ namespace Spine
     /// <summary>An animation set on a track, known here by whether it loops.</summary>
     public class TrackEntry
     {
-        internal readonly bool Loop;
+        public bool Loop { get; set; }
         internal bool Completed;
 
         internal TrackEntry(bool loop)
@@ -36,12 +36,18 @@ namespace Spine
 
         TrackEntry current;
 
-        internal void Play(bool loop)
+        public TrackEntry SetAnimation(int trackIndex, string animationName, bool loop)
         {
             TrackEntry previous = current;
             current = new TrackEntry(loop);
             if (previous != null && End != null) End(previous);
             if (Start != null) Start(current);
+            return current;
+        }
+
+        public TrackEntry GetCurrent(int trackIndex)
+        {
+            return current;
         }
 
         internal void Update()

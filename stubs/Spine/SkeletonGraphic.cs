@@ -4,9 +4,8 @@ using UnityEngine.UI;
 namespace Spine.Unity
 {
     /// <summary>
-    /// Keeps startingAnimation/startingLoop. Each frame (Update, while active) it plays the starting
-    /// animation when startingAnimation or startingLoop changed since it last did (so
-    /// that assigning them plays the animation, as the project expects), then advances AnimationState.
+    /// Plays startingAnimation/startingLoop once, when it wakes (Awake), on its AnimationState; after
+    /// that only AnimationState.SetAnimation plays. Each frame (Update, while active) it advances AnimationState.
     /// </summary>
     public class SkeletonGraphic : MaskableGraphic
     {
@@ -14,30 +13,24 @@ namespace Spine.Unity
         public bool startingLoop;
 
         // Made by the constructor, so that a copy made by Instantiate gets its own state.
-        sealed class Playback
-        {
-            public readonly AnimationState State = new AnimationState();
-            public string AppliedAnimation;
-            public bool AppliedLoop;
-        }
-
-        readonly Playback playback = new Playback();
+        readonly AnimationState state = new AnimationState();
 
         public AnimationState AnimationState
         {
-            get { return playback.State; }
+            get { return state; }
+        }
+
+        public virtual void Awake()
+        {
+            if (!string.IsNullOrEmpty(startingAnimation))
+            {
+                state.SetAnimation(0, startingAnimation, startingLoop);
+            }
         }
 
         public virtual void Update()
         {
-            if (!string.IsNullOrEmpty(startingAnimation)
-                && (startingAnimation != playback.AppliedAnimation || startingLoop != playback.AppliedLoop))
-            {
-                playback.AppliedAnimation = startingAnimation;
-                playback.AppliedLoop = startingLoop;
-                playback.State.Play(startingLoop);
-            }
-            playback.State.Update();
+            state.Update();
         }
     }
 }

@@ -23,6 +23,8 @@ public class SkeletonRoleAnimationCtrler : RoleAnimationCtrler
         set
         {
             _skeleton.startingAnimation = _animationName = value;
+            if (_skeleton.AnimationState != null && !string.IsNullOrEmpty(value))
+                _skeleton.AnimationState.SetAnimation(0, value, _skeleton.startingLoop);
         }
     }
     public override bool LoopAnimation
@@ -31,6 +33,9 @@ public class SkeletonRoleAnimationCtrler : RoleAnimationCtrler
         set
         {
             _skeleton.startingLoop = _loopAnimation = value;
+            TrackEntry entry = _skeleton.AnimationState != null ? _skeleton.AnimationState.GetCurrent(0) : null;
+            if (entry != null)
+                entry.Loop = value;
         }
     }
     #endregion
