@@ -61,7 +61,7 @@ public class TochZoomEventTrigger : MonoBehaviour
             Vector2 tempPosition2 = Input.GetTouch(1).position;
             
             // 更新缩放值
-            this.Value += GetEnlargeValue(oldPosition1, oldPosition2, tempPosition1, tempPosition2);
+            this.Value += GetEnlargeValue(oldPosition1, oldPosition2, tempPosition1, tempPosition2) / Screen.height * (MaxValue - MinValue);
 
             // 备份上一次触摸点的位置，用于对比
             oldPosition1 = tempPosition1;
