@@ -339,6 +339,13 @@ public class FightMoreTests : Play
         NativeCore.Set("Core.Taker", "NickName", "Player2");
         Do("raise Core.CharmManager onNotifyPresent Core.CharmManager Core.Giver Core.Taker " + (int)CharmGiftType.cgtFlower);
         Assert.Contains("m_TextUI: Player1送给Player2一朵鲜花", Show());
+        // the next fight: the view is hidden on quit and shown again, and still shows the gifts
+        Do("raise Core.FightSystem onFightQuit Core.FightSystem 0");
+        FightLayout.Enter();
+        NativeCore.Set("Core.Giver", "UserId", FightLayout.UserId(3));
+        NativeCore.Set("Core.Giver", "NickName", "Player3");
+        Do("raise Core.CharmManager onNotifyPresent Core.CharmManager Core.Giver Core.Taker " + (int)CharmGiftType.cgtFlower);
+        Assert.Contains("m_TextUI: Player3送给Player2一朵鲜花", Show());
         Assert.Empty(Engine.Exceptions);
     }
 

@@ -16,7 +16,7 @@ public class UICharmView : UIBasePoolView<CharmItem>
     {
     }
 
-    private void Start()
+    private void OnEnable()
     {
         CharmingCtrler.GetInstance().m_OnPresent += new CharmingCtrler.OnPresent(OnPresent);
     }
