@@ -65,7 +65,11 @@ public class DownloadManager : MonoBehaviour
 			Downloader failed = m_CurDownloading;
 			m_CurDownloading.Clear();
 			m_CurDownloading = null;
-			m_ReserveDownloads.Add(new Downloader(failed));
+			Downloader retry = new Downloader(failed);
+			retry.OnComplete += OnFinish;
+			retry.OnDownloadError += OnDownloadError;
+			retry.OnPriorityLeveChanged += OnPriorityLeveChanged;
+			m_ReserveDownloads.Add(retry);
 		}
 	}
     			
@@ -126,6 +130,7 @@ public class DownloadManager : MonoBehaviour
         if (null != m_CurDownloading)
         {
             m_CurDownloading.Clear();
+            m_CurDownloading = null;
         }
     }
 
