@@ -45,7 +45,7 @@ public class DrawLine : MonoBehaviour
 
         if (m_Lines.Count == 0)
         {
-            for (float x = 0; x <= 水平方向总的长度; x += 水平方向长度)
+            for (float x = 0; 水平方向长度 > 0 && x <= 水平方向总的长度; x += 水平方向长度)
             {
                 doDrawLine(x, 垂直方向总的长度);
                 if (-x != 0)
@@ -53,7 +53,7 @@ public class DrawLine : MonoBehaviour
                     doDrawLine(-x, 垂直方向总的长度);
                 }
             }
-            for (float z = 0; z <= 垂直方向总的长度; z += 垂直方向长度)
+            for (float z = 0; 垂直方向长度 > 0 && z <= 垂直方向总的长度; z += 垂直方向长度)
             {
                 doDrawLine(水平方向总的长度, z,true);
                 if (-z != 0)
