@@ -13,7 +13,7 @@ public class WerewolfMusic : MonoBehaviour
 
     private void onEnableMusicChange(bool bEnableMusic)
     {
-        if (!FightCtrler.GetInstance().IsFighting())
+        if (bEnableMusic && !FightCtrler.GetInstance().IsFighting())
         {
             PlayNormalBGM();
         }
