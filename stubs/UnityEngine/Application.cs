@@ -94,6 +94,7 @@ namespace UnityEngine
 
     public enum ScreenOrientation
     {
+        Portrait = 1,
         LandscapeLeft = 3,
     }
 

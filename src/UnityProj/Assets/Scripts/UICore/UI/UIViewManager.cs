@@ -43,6 +43,7 @@ public class UIViewManager : JalvoLiaBehaviour
     JsonData _jsonData;
     UnityEngine.UI.CanvasScaler _canvasScaler;
     bool _isInit;
+    float _verticalMatchWidthOrHeight;
 
     public static UIViewManager GetInstance()
     {
@@ -87,6 +88,7 @@ public class UIViewManager : JalvoLiaBehaviour
                 _dicHorizontalViewPaths.Add(name, horizontal);
             }
             _isVerticalScreen = CustomConfig.IsVerticalScreen;
+            _verticalMatchWidthOrHeight = _canvasScaler.matchWidthOrHeight;
             SetReferenceResolution();
             PreLoaded();
         }
@@ -137,8 +139,10 @@ public class UIViewManager : JalvoLiaBehaviour
     {
         if (_isVerticalScreen)
         {
+            Screen.orientation = ScreenOrientation.Portrait;
             JsonData jsonData = _jsonData["Canvas"]["Vertical"]["ReferenceResolution"];
             _canvasScaler.referenceResolution = new Vector2((int)jsonData[0], (int)jsonData[1]);
+            _canvasScaler.matchWidthOrHeight = _verticalMatchWidthOrHeight;
         }
         else
         {
@@ -208,15 +212,14 @@ public class UIViewManager : JalvoLiaBehaviour
         foreach (var item in GetInstance()._dicCurrentShowUIView)
         {
             bool hid = false;
-            for (int i = 0; i < uiFormNames.Length; i++)
+            if (item.Value.TypeUI.UIForm_RelatingLayer != UIRelatingLayer.None &&
+                item.Value.TypeUI.UIForm_RelatingLayer == Layer)
+            {
+                hid = true;
+            }
+            for (int i = 0; !hid && i < uiFormNames.Length; i++)
             {
                 if (item.Key == uiFormNames[i])
-                {
-                    hid = true;
-                    break;
-                }
-                else if (item.Value.TypeUI.UIForm_RelatingLayer != UIRelatingLayer.None &&
-                    item.Value.TypeUI.UIForm_RelatingLayer == Layer)
                 {
                     hid = true;
                     break;
