@@ -94,7 +94,7 @@ public class FriendCtrler : IFriendManagerListener
             for (int i = 0; i < count; i++)
             {
                 var fm = _friendManager.getFriend(i);
-                if (!fm.IsNull)
+                if (!fm.IsNull && fm.getState() == FriendState.fsNormal)
                 {
                     if (fm.getPlayerBrief().getOnline())
                     {
@@ -117,7 +117,7 @@ public class FriendCtrler : IFriendManagerListener
             for (int i = 0; i < count; i++)
             {
                 var fm = _friendManager.getFriend(i);
-                if (!fm.IsNull)
+                if (!fm.IsNull && fm.getState() == FriendState.fsNormal)
                 {
                     if (! fm.getPlayerBrief().getOnline())
                     {
