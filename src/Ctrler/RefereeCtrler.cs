@@ -19,7 +19,7 @@ public class UINightView : UIBaseView
 
 		EffectSound.GetInstance().HowlWolf();
 
-		switch (player.getProfession())
+		switch (player.IsNull ? EProfession.pfUnknow : player.getProfession())
 		{
 		case EProfession.pfWereWolf:
 		case EProfession.pfSeer:
