@@ -6,8 +6,10 @@ namespace JalvoLia
 
 public struct StrKeyValueActorCollectPointType {
   public HandleRef swigCPtr;
+  private bool swigCMemOwn;
 
   internal StrKeyValueActorCollectPointType(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(null, cPtr);
   }
 
@@ -21,6 +23,10 @@ public struct StrKeyValueActorCollectPointType {
 
   public void SetNull() {
     if (!IsNull) {
+      if (swigCMemOwn) {
+        JalvoLiaCorePINVOKE.CSharp_delete_StrKeyValueActorCollectPointType(swigCPtr);
+        swigCMemOwn = false;
+      }
       swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
     }
   }

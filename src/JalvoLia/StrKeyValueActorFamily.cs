@@ -5,8 +5,10 @@ using System.Runtime.InteropServices;
 
 public struct StrKeyValueActorFamily {
   public HandleRef swigCPtr;
+  private bool swigCMemOwn;
 
   internal StrKeyValueActorFamily(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(null, cPtr);
   }
 
@@ -21,6 +23,10 @@ public struct StrKeyValueActorFamily {
 
   public void SetNull() {
     if (!IsNull) {
+      if (swigCMemOwn) {
+        JalvoLiaCorePINVOKE.CSharp_delete_StrKeyValueActorFamily(swigCPtr);
+        swigCMemOwn = false;
+      }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
   }

@@ -5,8 +5,10 @@ using System.Runtime.InteropServices;
 
 public struct StrKeyValueActorState {
   public HandleRef swigCPtr;
+  private bool swigCMemOwn;
 
   internal StrKeyValueActorState(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(null, cPtr);
   }
 
@@ -21,6 +23,10 @@ public struct StrKeyValueActorState {
 
   public void SetNull() {
     if (!IsNull) {
+      if (swigCMemOwn) {
+        JalvoLiaCorePINVOKE.CSharp_delete_StrKeyValueActorState(swigCPtr);
+        swigCMemOwn = false;
+      }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
   }

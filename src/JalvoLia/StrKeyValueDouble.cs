@@ -5,8 +5,10 @@ using System.Runtime.InteropServices;
 
 public struct StrKeyValueDouble {
   public HandleRef swigCPtr;
+  private bool swigCMemOwn;
 
   internal StrKeyValueDouble(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(null, cPtr);
   }
 
@@ -21,6 +23,10 @@ public struct StrKeyValueDouble {
 
   public void SetNull() {
     if (!IsNull) {
+      if (swigCMemOwn) {
+        JalvoLiaCorePINVOKE.CSharp_delete_StrKeyValueDouble(swigCPtr);
+        swigCMemOwn = false;
+      }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
   }

@@ -5,8 +5,10 @@ using System.Runtime.InteropServices;
 
 public struct StrKeyValueEFightType {
   public HandleRef swigCPtr;
+  private bool swigCMemOwn;
 
   internal StrKeyValueEFightType(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(null, cPtr);
   }
 
@@ -21,6 +23,10 @@ public struct StrKeyValueEFightType {
 
   public void SetNull() {
     if (!IsNull) {
+      if (swigCMemOwn) {
+        JalvoLiaCorePINVOKE.CSharp_delete_StrKeyValueEFightType(swigCPtr);
+        swigCMemOwn = false;
+      }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
   }

@@ -5,8 +5,10 @@ using System.Runtime.InteropServices;
 
 public struct StrKeyValueESignalType {
   public HandleRef swigCPtr;
+  private bool swigCMemOwn;
 
   internal StrKeyValueESignalType(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(null, cPtr);
   }
 
@@ -20,6 +22,10 @@ public struct StrKeyValueESignalType {
 
   public void SetNull() {
     if (!IsNull) {
+      if (swigCMemOwn) {
+        JalvoLiaCorePINVOKE.CSharp_delete_StrKeyValueESignalType(swigCPtr);
+        swigCMemOwn = false;
+      }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
   }

@@ -2,8 +2,10 @@ namespace JalvoLia {
 
 public struct StrKeyValueMaterialState {
   public System.Runtime.InteropServices.HandleRef swigCPtr;
+  private bool swigCMemOwn;
 
   internal StrKeyValueMaterialState(System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
     swigCPtr = new System.Runtime.InteropServices.HandleRef(null, cPtr);
   }
 
@@ -13,7 +15,7 @@ public struct StrKeyValueMaterialState {
 
   public bool IsNull { get { return (swigCPtr).Handle == System.IntPtr.Zero; } }
 
-  public void SetNull() { if (!IsNull) swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero); }
+  public void SetNull() { if (!IsNull) { if (swigCMemOwn) { JalvoLiaCorePINVOKE.CSharp_delete_StrKeyValueMaterialState(swigCPtr); swigCMemOwn = false; } swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero); } }
 
   internal static System.Runtime.InteropServices.HandleRef getCPtr(StrKeyValueMaterialState obj) {
     return obj.swigCPtr;

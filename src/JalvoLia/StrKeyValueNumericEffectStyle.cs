@@ -2,8 +2,10 @@ namespace JalvoLia {
 
 public struct StrKeyValueNumericEffectStyle {
   public System.Runtime.InteropServices.HandleRef swigCPtr;
+  private bool swigCMemOwn;
 
   internal StrKeyValueNumericEffectStyle(System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
     swigCPtr = new System.Runtime.InteropServices.HandleRef(null, cPtr);
   }
 
@@ -13,7 +15,7 @@ public struct StrKeyValueNumericEffectStyle {
 
   public bool IsNull { get { return (swigCPtr).Handle == System.IntPtr.Zero; } }
 
-  public void SetNull() { if (!IsNull) swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero); }
+  public void SetNull() { if (!IsNull) { if (swigCMemOwn) { JalvoLiaCorePINVOKE.CSharp_delete_StrKeyValueNumericEffectStyle(swigCPtr); swigCMemOwn = false; } swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero); } }
 
   internal static System.Runtime.InteropServices.HandleRef getCPtr(StrKeyValueNumericEffectStyle obj) {
     return obj.swigCPtr;

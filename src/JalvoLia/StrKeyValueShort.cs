@@ -4,7 +4,9 @@ using System.Runtime.InteropServices;
 namespace JalvoLia {
 public struct StrKeyValueShort {
   public HandleRef swigCPtr;
+  private bool swigCMemOwn;
   internal StrKeyValueShort(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(null, cPtr);
   }
 
@@ -20,6 +22,10 @@ public struct StrKeyValueShort {
 
   public void SetNull() {
     if (!this.IsNull) {
+      if (swigCMemOwn) {
+        JalvoLiaCorePINVOKE.CSharp_delete_StrKeyValueShort(swigCPtr);
+        swigCMemOwn = false;
+      }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
   }

@@ -4,7 +4,9 @@ using System.Runtime.InteropServices;
 namespace JalvoLia {
 public struct StrKeyValueStrContainer {
   public HandleRef swigCPtr;
+  private bool swigCMemOwn;
   internal StrKeyValueStrContainer(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(null, cPtr);
   }
 
@@ -20,6 +22,10 @@ public struct StrKeyValueStrContainer {
 
   public void SetNull() {
     if (!this.IsNull) {
+      if (swigCMemOwn) {
+        JalvoLiaCorePINVOKE.CSharp_delete_StrKeyValueStrContainer(swigCPtr);
+        swigCMemOwn = false;
+      }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
   }

@@ -4,7 +4,9 @@ using System.Runtime.InteropServices;
 namespace JalvoLia {
 public struct StrKeyValueUInt {
   public HandleRef swigCPtr;
+  private bool swigCMemOwn;
   internal StrKeyValueUInt(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(null, cPtr);
   }
 
@@ -20,6 +22,10 @@ public struct StrKeyValueUInt {
 
   public void SetNull() {
     if (!this.IsNull) {
+      if (swigCMemOwn) {
+        JalvoLiaCorePINVOKE.CSharp_delete_StrKeyValueUInt(swigCPtr);
+        swigCMemOwn = false;
+      }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
   }

@@ -1293,6 +1293,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static void CSharp_IFightRecordManager_registerListener(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("IFightRecordManager.registerListener", "reg", "", "", true, p0, p1);
   public static void CSharp_IFightRecordManager_unregisterListener(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("IFightRecordManager.unregisterListener", "unreg", "", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueShort__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueShort__SWIG_1", "new", "", "StrKeyValueShort", false, p0);
+  public static void CSharp_delete_StrKeyValueShort(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueShort", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueShort_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueShort.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueShort_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueShort.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueShort_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueShort.getKey", "get", "Key", "StrKeyShort", true, p0);
@@ -1309,6 +1310,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueShorts_get(HandleRef p0, int p1) => NativeCore.Call<IntPtr>("StrKeyValueShorts.get", "get", "", "StrKeyValueShort", true, p0, p1);
   public static int CSharp_StrKeyValueShorts_getCount(HandleRef p0) => NativeCore.Call<int>("StrKeyValueShorts.getCount", "count", "", "", true, p0);
   public static IntPtr CSharp_new_StrKeyValueStrContainer__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueStrContainer__SWIG_1", "new", "", "StrKeyValueStrContainer", false, p0);
+  public static void CSharp_delete_StrKeyValueStrContainer(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueStrContainer", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueStrContainer_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueStrContainer.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueStrContainer_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueStrContainer.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueStrContainer_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueStrContainer.getKey", "get", "Key", "StrKeyStrContainer", true, p0);
@@ -1325,6 +1327,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueStrContainers_get(HandleRef p0, int p1) => NativeCore.Call<IntPtr>("StrKeyValueStrContainers.get", "get", "", "StrKeyValueStrContainer", true, p0, p1);
   public static int CSharp_StrKeyValueStrContainers_getCount(HandleRef p0) => NativeCore.Call<int>("StrKeyValueStrContainers.getCount", "count", "", "", true, p0);
   public static IntPtr CSharp_new_StrKeyValueString__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueString__SWIG_1", "new", "", "StrKeyValueString", false, p0);
+  public static void CSharp_delete_StrKeyValueString(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueString", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueString_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueString.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueString_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueString.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueString_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueString.getKey", "get", "Key", "StrKeyString", true, p0);
@@ -1341,6 +1344,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueStrings_get(HandleRef p0, int p1) => NativeCore.Call<IntPtr>("StrKeyValueStrings.get", "get", "", "StrKeyValueString", true, p0, p1);
   public static int CSharp_StrKeyValueStrings_getCount(HandleRef p0) => NativeCore.Call<int>("StrKeyValueStrings.getCount", "count", "", "", true, p0);
   public static IntPtr CSharp_new_StrKeyValueUInt__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueUInt__SWIG_1", "new", "", "StrKeyValueUInt", false, p0);
+  public static void CSharp_delete_StrKeyValueUInt(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueUInt", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueUInt_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueUInt.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueUInt_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueUInt.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueUInt_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueUInt.getKey", "get", "Key", "StrKeyUInt", true, p0);
@@ -1357,6 +1361,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueUInts_get(HandleRef p0, int p1) => NativeCore.Call<IntPtr>("StrKeyValueUInts.get", "get", "", "StrKeyValueUInt", true, p0, p1);
   public static int CSharp_StrKeyValueUInts_getCount(HandleRef p0) => NativeCore.Call<int>("StrKeyValueUInts.getCount", "count", "", "", true, p0);
   public static IntPtr CSharp_new_StrKeyValueUShort__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueUShort__SWIG_1", "new", "", "StrKeyValueUShort", false, p0);
+  public static void CSharp_delete_StrKeyValueUShort(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueUShort", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueUShort_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueUShort.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueUShort_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueUShort.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueUShort_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueUShort.getKey", "get", "Key", "StrKeyUShort", true, p0);
@@ -2050,6 +2055,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static bool CSharp_DamageOption_EnadleOneHitKillRate_get(HandleRef p0) => NativeCore.Call<bool>("DamageOption.EnadleOneHitKillRate_get", "get", "EnadleOneHitKillRate", "", true, p0);
   public static void CSharp_delete_DamageOption(HandleRef p0) => NativeCore.Call<object>("delete_DamageOption", "delete", "", "", true, p0);
   public static IntPtr CSharp_new_StrKeyValueMaterialState__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueMaterialState__SWIG_1", "new", "", "StrKeyValueMaterialState", false, p0);
+  public static void CSharp_delete_StrKeyValueMaterialState(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueMaterialState", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueMaterialState_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueMaterialState.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueMaterialState_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueMaterialState.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueMaterialState_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueMaterialState.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -2061,6 +2067,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueMaterialState_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueMaterialState.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueMaterialState_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueMaterialState.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueMaterialType__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueMaterialType__SWIG_1", "new", "", "StrKeyValueMaterialType", false, p0);
+  public static void CSharp_delete_StrKeyValueMaterialType(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueMaterialType", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueMaterialType_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueMaterialType.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueMaterialType_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueMaterialType.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueMaterialType_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueMaterialType.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -2072,6 +2079,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueMaterialType_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueMaterialType.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueMaterialType_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueMaterialType.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueMissionState__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueMissionState__SWIG_1", "new", "", "StrKeyValueMissionState", false, p0);
+  public static void CSharp_delete_StrKeyValueMissionState(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueMissionState", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueMissionState_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueMissionState.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueMissionState_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueMissionState.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueMissionState_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueMissionState.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -2083,6 +2091,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueMissionState_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueMissionState.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueMissionState_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueMissionState.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueNumericEffectStyle__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueNumericEffectStyle__SWIG_1", "new", "", "StrKeyValueNumericEffectStyle", false, p0);
+  public static void CSharp_delete_StrKeyValueNumericEffectStyle(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueNumericEffectStyle", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueNumericEffectStyle_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueNumericEffectStyle.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueNumericEffectStyle_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueNumericEffectStyle.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueNumericEffectStyle_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueNumericEffectStyle.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -2094,6 +2103,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueNumericEffectStyle_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueNumericEffectStyle.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueNumericEffectStyle_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueNumericEffectStyle.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueNumericEffectType__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueNumericEffectType__SWIG_1", "new", "", "StrKeyValueNumericEffectType", false, p0);
+  public static void CSharp_delete_StrKeyValueNumericEffectType(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueNumericEffectType", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueNumericEffectType_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueNumericEffectType.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueNumericEffectType_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueNumericEffectType.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueNumericEffectType_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueNumericEffectType.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -2105,6 +2115,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueNumericEffectType_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueNumericEffectType.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueNumericEffectType_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueNumericEffectType.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueNumericMainAttribute__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueNumericMainAttribute__SWIG_1", "new", "", "StrKeyValueNumericMainAttribute", false, p0);
+  public static void CSharp_delete_StrKeyValueNumericMainAttribute(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueNumericMainAttribute", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueNumericMainAttribute_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueNumericMainAttribute.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueNumericMainAttribute_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueNumericMainAttribute.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueNumericMainAttribute_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueNumericMainAttribute.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -2116,6 +2127,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueNumericMainAttribute_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueNumericMainAttribute.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueNumericMainAttribute_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueNumericMainAttribute.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValuePlayerType__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValuePlayerType__SWIG_1", "new", "", "StrKeyValuePlayerType", false, p0);
+  public static void CSharp_delete_StrKeyValuePlayerType(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValuePlayerType", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValuePlayerType_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValuePlayerType.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValuePlayerType_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValuePlayerType.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValuePlayerType_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValuePlayerType.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -2127,6 +2139,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValuePlayerType_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValuePlayerType.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValuePlayerType_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValuePlayerType.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueRefereeState__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueRefereeState__SWIG_1", "new", "", "StrKeyValueRefereeState", false, p0);
+  public static void CSharp_delete_StrKeyValueRefereeState(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueRefereeState", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueRefereeState_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueRefereeState.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueRefereeState_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueRefereeState.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueRefereeState_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueRefereeState.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -3174,6 +3187,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_PROPERTY_ITEM_STACK_COUNT_get() => NativeCore.Call<IntPtr>("PROPERTY_ITEM_STACK_COUNT_get", "const", "PROPERTY_ITEM_STACK_COUNT", "StrKeyInt", false);
   public static IntPtr CSharp_PROPERTY_ITEM_QUALITY_get() => NativeCore.Call<IntPtr>("PROPERTY_ITEM_QUALITY_get", "const", "PROPERTY_ITEM_QUALITY", "StrKeyInt", false);
   public static IntPtr CSharp_new_StrKeyValueVector2__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueVector2__SWIG_1", "new", "", "StrKeyValueVector2", false, p0);
+  public static void CSharp_delete_StrKeyValueVector2(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueVector2", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueVector2_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueVector2.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueVector2_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueVector2.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueVector2_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueVector2.getKey", "get", "Key", "StrKeyVector2", true, p0);
@@ -3190,6 +3204,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueVector2s_get(HandleRef p0, int p1) => NativeCore.Call<IntPtr>("StrKeyValueVector2s.get", "get", "", "StrKeyValueVector2", true, p0, p1);
   public static int CSharp_StrKeyValueVector2s_getCount(HandleRef p0) => NativeCore.Call<int>("StrKeyValueVector2s.getCount", "count", "", "", true, p0);
   public static IntPtr CSharp_new_StrKeyValueVector3__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueVector3__SWIG_1", "new", "", "StrKeyValueVector3", false, p0);
+  public static void CSharp_delete_StrKeyValueVector3(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueVector3", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueVector3_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueVector3.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueVector3_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueVector3.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueVector3_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueVector3.getKey", "get", "Key", "StrKeyVector3", true, p0);
@@ -3206,6 +3221,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueVector3s_get(HandleRef p0, int p1) => NativeCore.Call<IntPtr>("StrKeyValueVector3s.get", "get", "", "StrKeyValueVector3", true, p0, p1);
   public static int CSharp_StrKeyValueVector3s_getCount(HandleRef p0) => NativeCore.Call<int>("StrKeyValueVector3s.getCount", "count", "", "", true, p0);
   public static IntPtr CSharp_new_StrKeyValueVector4__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueVector4__SWIG_1", "new", "", "StrKeyValueVector4", false, p0);
+  public static void CSharp_delete_StrKeyValueVector4(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueVector4", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueVector4_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueVector4.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueVector4_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueVector4.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueVector4_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueVector4.getKey", "get", "Key", "StrKeyVector4", true, p0);
@@ -3290,6 +3306,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static void CSharp_IRoomManager_registerListener(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("IRoomManager.registerListener", "reg", "", "", true, p0, p1);
   public static void CSharp_IRoomManager_unregisterListener(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("IRoomManager.unregisterListener", "unreg", "", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueActorDefenseMode__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueActorDefenseMode__SWIG_1", "new", "", "StrKeyValueActorDefenseMode", false, p0);
+  public static void CSharp_delete_StrKeyValueActorDefenseMode(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueActorDefenseMode", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueActorDefenseMode_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueActorDefenseMode.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueActorDefenseMode_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueActorDefenseMode.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueActorDefenseMode_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueActorDefenseMode.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -3301,6 +3318,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueActorDefenseMode_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueActorDefenseMode.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueActorDefenseMode_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueActorDefenseMode.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueActorFamily__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueActorFamily__SWIG_1", "new", "", "StrKeyValueActorFamily", false, p0);
+  public static void CSharp_delete_StrKeyValueActorFamily(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueActorFamily", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueActorFamily_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueActorFamily.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueActorFamily_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueActorFamily.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueActorFamily_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueActorFamily.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -3312,6 +3330,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueActorFamily_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueActorFamily.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueActorFamily_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueActorFamily.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueActorState__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueActorState__SWIG_1", "new", "", "StrKeyValueActorState", false, p0);
+  public static void CSharp_delete_StrKeyValueActorState(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueActorState", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueActorState_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueActorState.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueActorState_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueActorState.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueActorState_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueActorState.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -3323,6 +3342,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueActorState_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueActorState.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueActorState_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueActorState.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueBool__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueBool__SWIG_1", "new", "", "StrKeyValueBool", false, p0);
+  public static void CSharp_delete_StrKeyValueBool(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueBool", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueBool_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueBool.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueBool_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueBool.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueBool_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueBool.getKey", "get", "Key", "StrKeyBool", true, p0);
@@ -3339,6 +3359,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueBools_get(HandleRef p0, int p1) => NativeCore.Call<IntPtr>("StrKeyValueBools.get", "get", "", "StrKeyValueBool", true, p0, p1);
   public static int CSharp_StrKeyValueBools_getCount(HandleRef p0) => NativeCore.Call<int>("StrKeyValueBools.getCount", "count", "", "", true, p0);
   public static IntPtr CSharp_new_StrKeyValueDouble__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueDouble__SWIG_1", "new", "", "StrKeyValueDouble", false, p0);
+  public static void CSharp_delete_StrKeyValueDouble(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueDouble", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueDouble_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueDouble.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueDouble_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueDouble.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueDouble_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueDouble.getKey", "get", "Key", "StrKeyDouble", true, p0);
@@ -3355,6 +3376,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueDoubles_get(HandleRef p0, int p1) => NativeCore.Call<IntPtr>("StrKeyValueDoubles.get", "get", "", "StrKeyValueDouble", true, p0, p1);
   public static int CSharp_StrKeyValueDoubles_getCount(HandleRef p0) => NativeCore.Call<int>("StrKeyValueDoubles.getCount", "count", "", "", true, p0);
   public static IntPtr CSharp_new_StrKeyValueEDamageType__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueEDamageType__SWIG_1", "new", "", "StrKeyValueEDamageType", false, p0);
+  public static void CSharp_delete_StrKeyValueEDamageType(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueEDamageType", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueEDamageType_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueEDamageType.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueEDamageType_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueEDamageType.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueEDamageType_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueEDamageType.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -3366,6 +3388,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueEDamageType_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueEDamageType.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueEDamageType_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueEDamageType.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueEFightType__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueEFightType__SWIG_1", "new", "", "StrKeyValueEFightType", false, p0);
+  public static void CSharp_delete_StrKeyValueEFightType(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueEFightType", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueEFightType_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueEFightType.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueEFightType_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueEFightType.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueEFightType_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueEFightType.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -4070,6 +4093,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyUShort_getKeyWithIndex(HandleRef p0, int p1) => NativeCore.Call<IntPtr>("StrKeyUShort.getKeyWithIndex", "get", "KeyWithIndex", "StrKeyUShort", true, p0, p1);
   public static int CSharp_StrKeyUShort_getValueType(HandleRef p0) => NativeCore.Call<int>("StrKeyUShort.getValueType", "get", "ValueType", "", true, p0);
   public static IntPtr CSharp_new_StrKeyValueActorAttackMode__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueActorAttackMode__SWIG_1", "new", "", "StrKeyValueActorAttackMode", false, p0);
+  public static void CSharp_delete_StrKeyValueActorAttackMode(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueActorAttackMode", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueActorAttackMode_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueActorAttackMode.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueActorAttackMode_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueActorAttackMode.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueActorAttackMode_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueActorAttackMode.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -4081,6 +4105,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueActorAttackMode_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueActorAttackMode.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueActorAttackMode_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueActorAttackMode.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueActorCollectPointType__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueActorCollectPointType__SWIG_1", "new", "", "StrKeyValueActorCollectPointType", false, p0);
+  public static void CSharp_delete_StrKeyValueActorCollectPointType(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueActorCollectPointType", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueActorCollectPointType_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueActorCollectPointType.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueActorCollectPointType_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueActorCollectPointType.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueActorCollectPointType_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueActorCollectPointType.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -4092,6 +4117,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueActorCollectPointType_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueActorCollectPointType.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueActorCollectPointType_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueActorCollectPointType.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueActorDamageFactorType__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueActorDamageFactorType__SWIG_1", "new", "", "StrKeyValueActorDamageFactorType", false, p0);
+  public static void CSharp_delete_StrKeyValueActorDamageFactorType(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueActorDamageFactorType", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueActorDamageFactorType_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueActorDamageFactorType.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueActorDamageFactorType_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueActorDamageFactorType.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueActorDamageFactorType_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueActorDamageFactorType.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -4103,6 +4129,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueActorDamageFactorType_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueActorDamageFactorType.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueActorDamageFactorType_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueActorDamageFactorType.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueESignalType__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueESignalType__SWIG_1", "new", "", "StrKeyValueESignalType", false, p0);
+  public static void CSharp_delete_StrKeyValueESignalType(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueESignalType", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueESignalType_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueESignalType.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueESignalType_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueESignalType.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueESignalType_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueESignalType.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -4114,6 +4141,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueESignalType_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueESignalType.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueESignalType_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueESignalType.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueFightPlayerState__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueFightPlayerState__SWIG_1", "new", "", "StrKeyValueFightPlayerState", false, p0);
+  public static void CSharp_delete_StrKeyValueFightPlayerState(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueFightPlayerState", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueFightPlayerState_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueFightPlayerState.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueFightPlayerState_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueFightPlayerState.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueFightPlayerState_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueFightPlayerState.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -4125,6 +4153,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueFightPlayerState_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueFightPlayerState.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueFightPlayerState_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueFightPlayerState.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueFloat__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueFloat__SWIG_1", "new", "", "StrKeyValueFloat", false, p0);
+  public static void CSharp_delete_StrKeyValueFloat(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueFloat", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueFloat_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueFloat.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueFloat_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueFloat.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueFloat_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueFloat.getKey", "get", "Key", "StrKeyFloat", true, p0);
@@ -4141,6 +4170,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueFloats_get(HandleRef p0, int p1) => NativeCore.Call<IntPtr>("StrKeyValueFloats.get", "get", "", "StrKeyValueFloat", true, p0, p1);
   public static int CSharp_StrKeyValueFloats_getCount(HandleRef p0) => NativeCore.Call<int>("StrKeyValueFloats.getCount", "count", "", "", true, p0);
   public static IntPtr CSharp_new_StrKeyValueGoodsType__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueGoodsType__SWIG_1", "new", "", "StrKeyValueGoodsType", false, p0);
+  public static void CSharp_delete_StrKeyValueGoodsType(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueGoodsType", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueGoodsType_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueGoodsType.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueGoodsType_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueGoodsType.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueGoodsType_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueGoodsType.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -4152,6 +4182,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueGoodsType_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueGoodsType.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueGoodsType_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueGoodsType.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueInt__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueInt__SWIG_1", "new", "", "StrKeyValueInt", false, p0);
+  public static void CSharp_delete_StrKeyValueInt(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueInt", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueInt_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueInt.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueInt_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueInt.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueInt_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueInt.getKey", "get", "Key", "StrKeyInt", true, p0);
@@ -4163,6 +4194,7 @@ public static partial class JalvoLiaCorePINVOKE {
   public static IntPtr CSharp_StrKeyValueInt_getFilter(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueInt.getFilter", "get", "Filter", "IValueFilter", true, p0);
   public static void CSharp_StrKeyValueInt_setFilter(HandleRef p0, HandleRef p1) => NativeCore.Call<object>("StrKeyValueInt.setFilter", "set", "Filter", "", true, p0, p1);
   public static IntPtr CSharp_new_StrKeyValueIntContainer__SWIG_1(HandleRef p0) => NativeCore.Call<IntPtr>("new_StrKeyValueIntContainer__SWIG_1", "new", "", "StrKeyValueIntContainer", false, p0);
+  public static void CSharp_delete_StrKeyValueIntContainer(HandleRef p0) => NativeCore.Call<object>("delete_StrKeyValueIntContainer", "delete", "", "", true, p0);
   public static void CSharp_StrKeyValueIntContainer_init__SWIG_0(HandleRef p0, HandleRef p1, HandleRef p2, HandleRef p3) => NativeCore.Call<object>("StrKeyValueIntContainer.init__SWIG_0", "call", "init", "", true, p0, p1, p2, p3);
   public static void CSharp_StrKeyValueIntContainer_init__SWIG_1(HandleRef p0, HandleRef p1, HandleRef p2) => NativeCore.Call<object>("StrKeyValueIntContainer.init__SWIG_1", "call", "init", "", true, p0, p1, p2);
   public static IntPtr CSharp_StrKeyValueIntContainer_getKey(HandleRef p0) => NativeCore.Call<IntPtr>("StrKeyValueIntContainer.getKey", "get", "Key", "StrKeyIntContainer", true, p0);

@@ -87,6 +87,20 @@ public class UtilityTests : Play
         Assert.Equal(180 / Math.PI, new CDegree(new CRadian(1f)).valueDegrees(), 4);
     }
 
+    // SWIG values: a copy made by the copy constructor owns its native object, and SetNull deletes it.
+    [Fact]
+    public void ValueCopies_SetNullDeletesTheOwnedNativeCopy()
+    {
+        StrKeyValueBool b = new StrKeyValueBool(new StrKeyValueBool());
+        StrKeyValueVector2 v2 = new StrKeyValueVector2(new StrKeyValueVector2());
+        StrKeyValueVector3 v3 = new StrKeyValueVector3(new StrKeyValueVector3());
+        StrKeyValueVector4 v4 = new StrKeyValueVector4(new StrKeyValueVector4());
+        IntPtr[] copies = { b.swigCPtr.Handle, v2.swigCPtr.Handle, v3.swigCPtr.Handle, v4.swigCPtr.Handle };
+        Assert.All(copies, h => Assert.Contains(NativeCore.Calls(h), c => c.Name == "new"));
+        b.SetNull(); v2.SetNull(); v3.SetNull(); v4.SetNull();
+        Assert.All(copies, h => Assert.Empty(NativeCore.Calls(h)));
+    }
+
     // 71 Global: INI helpers keep comments and blank lines, update and add keys; number display; Unix time.
     [Fact]
     public void Global_IniHelpersRewriteTheFileAndNumbersDisplayInThousands()
