@@ -379,6 +379,16 @@ public class SocialTests : Play
         Do("set Core.Msg SenderNickName Cat");
         Do("raise Core.ChatManager.PrivateChannel(2302) onReceived Core.ChatManager.PrivateChannel(2302) Core.Msg");
         Assert.Contains("]:在吗", Show());
+
+        // 我发出的最后一条消息：聊天记录仍显示对方
+        Do("set Core.FriendManager FriendByUserId(2302) @Core.FriendManager.Friend(1)");
+        Do("set Core.MyMsg Text 好的");
+        Do("set Core.MyMsg SenderNickName Alice");
+        Do("set Core.MyMsg SenderUserId 4601");
+        Do("raise Core.ChatManager.PrivateChannel(2302) onReceived Core.ChatManager.PrivateChannel(2302) Core.MyMsg");
+        Do("click PFBChatView Close");
+        Do("click PFBFriend OnClickChatRecords");
+        Assert.Contains("m_ChatRecordsPanel/m_Content/m_ItemTemplate(Clone)/NameTextUI: Cat", Show());
     }
 
     [Fact]

@@ -48,7 +48,10 @@ public class UIChatRecordsPanel : UIBasePoolView<UIChatRecordsItem>
         {
             item = GetPoolObj();
             _dicItemsAtChanneId.Add(channeId, item);
-            item.Refresh(userId, msg.getSenderHeadIcon(), msg.getSenderNickName(), msg.getText(), ChatManager.GetUneradMsgCountAtUserId(userId), OnClickItem);
+            // 我发出的消息，显示私聊对方（好友）的头像和昵称
+            IFriendModel friend = null;
+            if (msg.getSentByMe()) FriendCtrler.Instance.GetFriend(userId, out friend);
+            item.Refresh(userId, friend != null ? friend.HeadIcon : msg.getSenderHeadIcon(), friend != null ? friend.Name : msg.getSenderNickName(), msg.getText(), ChatManager.GetUneradMsgCountAtUserId(userId), OnClickItem);
             item.TimeUI.text = StringUtils.GetCurrentDateTime().ToString("HH:mm");
         }
     }
