@@ -17,11 +17,11 @@ public class OperationRecord : MonoBehaviour
         string IP = string.Empty;
         if (VPlatform == PlatformType.M4399)
         {
-            IP = "http://203.0.113.10/werewolf_sdk/record_operation.php";
+            IP = "https://203.0.113.10/werewolf_sdk/record_operation.php";
         }
         else
         {
-            IP = "http://203.0.113.11/werewolf_sdk/record_operation.php";
+            IP = "https://203.0.113.11/werewolf_sdk/record_operation.php";
         }
         StartCoroutine(doRecordOperation(IP, OperationKey, data));
     }
